@@ -1,0 +1,12 @@
+/// <summary>
+/// Backed by int, unlike the byte enums here; Count is 5.
+/// </summary>
+public enum TroopOperationType:int
+{
+    ToHero,
+    Removed,
+    Add,
+    Change,
+    Dismiss,
+    Count
+}
