@@ -1,0 +1,119 @@
+// Stand-in for UnityEngine.GameObject: a named node with an active flag, a Transform and components.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class GameObject : Object
+    {
+        private readonly List<Component> components = new List<Component>();
+        private bool active = true;
+
+        public GameObject() : this("New Game Object")
+        {
+        }
+
+        public GameObject(string Name)
+        {
+            name = Name;
+            transform = new Transform();
+            Attach(transform);
+        }
+
+        public Transform transform { get; private set; }
+
+        public bool activeSelf
+        {
+            get { return active; }
+        }
+
+        /// <summary>
+        /// Active only while this object and every parent are active.
+        /// </summary>
+        public bool activeInHierarchy
+        {
+            get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
+        public void SetActive(bool Value)
+        {
+            active = Value;
+        }
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            T Comp = new T();
+            Attach(Comp);
+            return Comp;
+        }
+
+        public T GetComponent<T>() where T : class
+        {
+            foreach (Component Comp in components)
+            {
+                T Found = Comp as T;
+                if (Found != null)
+                {
+                    return Found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Searches this object, then its children depth first; inactive ones only when asked.
+        /// </summary>
+        public T GetComponentInChildren<T>(bool IncludeInactive) where T : class
+        {
+            if (!IncludeInactive && !activeInHierarchy)
+            {
+                return null;
+            }
+            T Found = GetComponent<T>();
+            for (int i = 0; Found == null && i < transform.childCount; ++i)
+            {
+                Found = transform.GetChild(i).gameObject.GetComponentInChildren<T>(IncludeInactive);
+            }
+            return Found;
+        }
+
+        /// <summary>
+        /// Calls the method of that name, public or not and without arguments, on every
+        /// MonoBehaviour of this object, as the engine calls Awake, Start and Update.
+        /// </summary>
+        public void SendMessage(string MethodName)
+        {
+            foreach (Component Comp in components.ToArray())
+            {
+                if (!(Comp is MonoBehaviour))
+                {
+                    continue;
+                }
+                MethodInfo Method = Comp.GetType().GetMethod(MethodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+                if (Method != null)
+                {
+                    Method.Invoke(Comp, null);
+                }
+            }
+        }
+
+        internal override void OnDestroyed()
+        {
+            foreach (Component Comp in components)
+            {
+                Destroy(Comp);
+            }
+            for (int i = 0; i < transform.childCount; ++i)
+            {
+                Destroy(transform.GetChild(i).gameObject);
+            }
+        }
+
+        private void Attach(Component Comp)
+        {
+            Comp.gameObject = this;
+            Comp.name = name;
+            components.Add(Comp);
+        }
+    }
+}

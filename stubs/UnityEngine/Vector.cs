@@ -1,0 +1,54 @@
+// Stand-in for UnityEngine.Vector2 and Vector3: plain vector maths.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+
+        public Vector2(float X, float Y)
+        {
+            x = X;
+            y = Y;
+        }
+
+        public override string ToString()
+        {
+            return string.Format("({0:F1}, {1:F1})", x, y);
+        }
+    }
+
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float X, float Y, float Z)
+        {
+            x = X;
+            y = Y;
+            z = Z;
+        }
+
+        public static Vector3 zero
+        {
+            get { return new Vector3(0f, 0f, 0f); }
+        }
+
+        public static Vector3 operator +(Vector3 A, Vector3 B)
+        {
+            return new Vector3(A.x + B.x, A.y + B.y, A.z + B.z);
+        }
+
+        public static Vector3 operator -(Vector3 A, Vector3 B)
+        {
+            return new Vector3(A.x - B.x, A.y - B.y, A.z - B.z);
+        }
+
+        public override string ToString()
+        {
+            return string.Format("({0:F1}, {1:F1}, {2:F1})", x, y, z);
+        }
+    }
+}
