@@ -5,7 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// The game's entry component, which the engine starts. Awake creates the managers, Start loads
-/// the settings and the tables from the data folder, Update ticks the frame-driven parts.
+/// the settings and the tables from the data folder, Update ticks the frame-driven parts and
+/// dispatches the packets received.
 /// </summary>
 public class GameWorld : MonoBehaviour
 {
@@ -18,7 +19,9 @@ public class GameWorld : MonoBehaviour
         Instance = this;
         TimerScheduler.Instance = new TimerScheduler();
         PandaTime.Instance = new PandaTime();
+        ClientManager.Instance = new ClientManager();
         managers.Add(TimerScheduler.Instance);
+        managers.Add(ClientManager.Instance);
         foreach (IManager Manager in managers)
         {
             Manager.Initialize();
@@ -31,11 +34,20 @@ public class GameWorld : MonoBehaviour
         PandaConfig.Instance.Load(Path.Combine(DataPath, "settings.json"));
         DataManager.LoadTables(Path.Combine(DataPath, "tables"));
         Debug.Log(string.Format("Tables loaded: {0} tables, {1} rows", DataManager.TableCount, DataManager.RowCount));
+
+        // Without the server the game goes on, with no logic client.
+        string Host = PandaConfig.Instance.ReadValue("LogicServerHost", string.Empty);
+        int Port = PandaConfig.Instance.ReadValue("LogicServerPort", 0);
+        if (ClientManager.Instance.Connect(ClientID.Logic, Host, Port))
+        {
+            Debug.Log(string.Format("Connected to the logic server {0}:{1}", Host, Port));
+        }
     }
 
     void Update()
     {
         PandaTime.Instance.Update();
+        NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
     }
 
