@@ -23,13 +23,5 @@ namespace UnityEngine
         internal virtual void OnDestroyed()
         {
         }
-
-        /// <summary>
-        /// As in Unity, a destroyed object tests false.
-        /// </summary>
-        public static implicit operator bool(Object Obj)
-        {
-            return !ReferenceEquals(Obj, null) && !Obj.destroyed;
-        }
     }
 }

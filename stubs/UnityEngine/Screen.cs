@@ -3,19 +3,14 @@ namespace UnityEngine
 {
     public static class Screen
     {
-        private static int screenWidth = 1280;
-        private static int screenHeight = 720;
-
         public static int width
         {
-            get { return screenWidth; }
-            set { screenWidth = value; }
+            get { return 1280; }
         }
 
         public static int height
         {
-            get { return screenHeight; }
-            set { screenHeight = value; }
+            get { return 720; }
         }
     }
 }
