@@ -9,10 +9,6 @@ namespace UnityEngine
         private readonly List<Component> components = new List<Component>();
         private bool active = true;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string Name)
         {
             name = Name;
