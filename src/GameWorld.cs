@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Panda.Packet;
 using Panda.TableDB;
 using UnityEngine;
 
@@ -20,8 +21,12 @@ public class GameWorld : MonoBehaviour
         TimerScheduler.Instance = new TimerScheduler();
         PandaTime.Instance = new PandaTime();
         ClientManager.Instance = new ClientManager();
+        UIManager.Instance = new UIManager();
+        PandaCamera.Current = new PandaCamera();
         managers.Add(TimerScheduler.Instance);
         managers.Add(ClientManager.Instance);
+        managers.Add(UIManager.Instance);
+        managers.Add(ActionManager.Instance);
         foreach (IManager Manager in managers)
         {
             Manager.Initialize();
@@ -34,6 +39,7 @@ public class GameWorld : MonoBehaviour
         PandaConfig.Instance.Load(Path.Combine(DataPath, "settings.json"));
         DataManager.LoadTables(Path.Combine(DataPath, "tables"));
         Debug.Log(string.Format("Tables loaded: {0} tables, {1} rows", DataManager.TableCount, DataManager.RowCount));
+        ActionBase.Initialize();
 
         // Without the server the game goes on, with no logic client.
         string Host = PandaConfig.Instance.ReadValue("LogicServerHost", string.Empty);
@@ -49,6 +55,7 @@ public class GameWorld : MonoBehaviour
         PandaTime.Instance.Update();
         NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
+        ActionManager.Instance.Update();
     }
 
     void OnDestroy()
@@ -58,5 +65,28 @@ public class GameWorld : MonoBehaviour
             Manager.Destroy();
         }
         managers.Clear();
+    }
+
+    /// <summary>
+    /// Goes back to the start: the managers are torn down, then Awake and Start run again.
+    /// </summary>
+    public void RestartGame()
+    {
+        OnDestroy();
+        Awake();
+        Start();
+    }
+
+    /// <summary>
+    /// Signs in through the logic client with what an SDK gave; without a connection nothing is
+    /// sent.
+    /// </summary>
+    public void SDKLogin(C2S_SdkLogin Login)
+    {
+        GameClient Client = ClientManager.Instance.GetClient(ClientID.Logic);
+        if (Client != null)
+        {
+            Client.SendPacket(NetPacketType.C2S_SDKLogin, Login);
+        }
     }
 }

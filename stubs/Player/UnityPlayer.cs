@@ -17,8 +17,8 @@ public class UnityPlayer
     public int Frame { get; private set; }
 
     /// <summary>
-    /// Points the engine at the data folder, then creates the entry component and calls its Awake
-    /// and Start.
+    /// Points the engine at the data folder, then creates the entry component, which runs its Awake,
+    /// and calls its Start.
     /// </summary>
     public void Boot(string DataFolder)
     {
@@ -28,7 +28,6 @@ public class UnityPlayer
         Time.deltaTime = 0f;
         root = new GameObject("GameWorld");
         root.AddComponent<GameWorld>();
-        root.SendMessage("Awake");
         root.SendMessage("Start");
     }
 

@@ -38,8 +38,17 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component, new()
         {
-            T Comp = new T();
+            return (T)AddComponent(typeof(T));
+        }
+
+        /// <summary>
+        /// Awake runs on the new component before this returns, as in the engine.
+        /// </summary>
+        public Component AddComponent(System.Type ComponentType)
+        {
+            Component Comp = (Component)System.Activator.CreateInstance(ComponentType);
             Attach(Comp);
+            Call(Comp, "Awake");
             return Comp;
         }
 
@@ -81,15 +90,24 @@ namespace UnityEngine
         {
             foreach (Component Comp in components.ToArray())
             {
-                if (!(Comp is MonoBehaviour))
-                {
-                    continue;
-                }
-                MethodInfo Method = Comp.GetType().GetMethod(MethodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
-                if (Method != null)
-                {
-                    Method.Invoke(Comp, null);
-                }
+                Call(Comp, MethodName);
+            }
+        }
+
+        private static void Call(Component Comp, string MethodName)
+        {
+            if (!(Comp is MonoBehaviour))
+            {
+                return;
+            }
+            MethodInfo Method = null;
+            for (System.Type Type = Comp.GetType(); Method == null && Type != typeof(MonoBehaviour); Type = Type.BaseType)
+            {
+                Method = Type.GetMethod(MethodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, System.Type.EmptyTypes, null);
+            }
+            if (Method != null)
+            {
+                Method.Invoke(Comp, null);
             }
         }
 

@@ -18,6 +18,7 @@ namespace Panda.TableDB
             TableCount = 0;
             RowCount = 0;
             Load<LanguageDB>(Folder);
+            Load<UIWidgetDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
