@@ -51,3 +51,11 @@ public static class UtilityEvent
     /// </summary>
     public const string TimeSecond = "UtilityEvent.TimeSecond";
 }
+
+public static class RecordingEvent
+{
+    /// <summary>
+    /// A recorded action to play: its RecordingActionType and its parameters (uint[]).
+    /// </summary>
+    public const string ExecuteAction = "RecordingEvent.ExecuteAction";
+}

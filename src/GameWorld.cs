@@ -22,6 +22,7 @@ public class GameWorld : MonoBehaviour
         ClientManager.Instance = new ClientManager();
         managers.Add(TimerScheduler.Instance);
         managers.Add(ClientManager.Instance);
+        CreateBattleModel();
         foreach (IManager Manager in managers)
         {
             Manager.Initialize();
@@ -42,6 +43,7 @@ public class GameWorld : MonoBehaviour
         {
             Debug.Log(string.Format("Connected to the logic server {0}:{1}", Host, Port));
         }
+        EnterLocalMission();
     }
 
     void Update()
@@ -50,6 +52,41 @@ public class GameWorld : MonoBehaviour
         NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
     }
+
+    #region Battle model
+
+    public static MissionComponent Mission;
+    public static TacticsComponent Arena;
+
+    private void CreateBattleModel()
+    {
+        TileManager.Instance = new TileManager();
+        SceneManager.Instance = new SceneManager();
+        managers.Add(TileManager.Instance);
+        managers.Add(SceneManager.Instance);
+        Mission = new MissionComponent();
+        Arena = new TacticsComponent("ArenaTactics.json");
+    }
+
+    /// <summary>
+    /// Enters the local mission that the settings name under LocalMission, if any.
+    /// </summary>
+    private void EnterLocalMission()
+    {
+        int MissionID = PandaConfig.Instance.ReadValue("LocalMission", 0);
+        if (MissionID != 0)
+        {
+            Mission.EnterLocalMission(MissionID);
+        }
+    }
+
+    public void SwitchScene(int SceneID)
+    {
+        SceneManager.Instance.LoadScene(SceneID);
+        // ActionManager.Instance.OnSceneLoaded();
+    }
+
+    #endregion
 
     void OnDestroy()
     {

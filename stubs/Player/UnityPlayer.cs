@@ -23,6 +23,7 @@ public class UnityPlayer
     public void Boot(string DataFolder)
     {
         Application.streamingAssetsPath = Path.GetFullPath(DataFolder);
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "GameClient");
         Application.quitting += () => quit = true;
         Time.time = 0f;
         Time.deltaTime = 0f;

@@ -11,6 +11,11 @@ namespace UnityEngine
         public static string streamingAssetsPath { get; set; }
 
         /// <summary>
+        /// The folder where the game keeps its own files; the player stand-in sets it.
+        /// </summary>
+        public static string persistentDataPath { get; set; }
+
+        /// <summary>
         /// Raised by Quit; the player ends its loop on it.
         /// </summary>
         public static event Action quitting;

@@ -18,6 +18,13 @@ namespace Panda.TableDB
             TableCount = 0;
             RowCount = 0;
             Load<LanguageDB>(Folder);
+            Load<HeroDB>(Folder);
+            Load<TroopDB>(Folder);
+            Load<BuffDB>(Folder);
+            Load<BattleDB>(Folder);
+            Load<BootCampDB>(Folder);
+            Load<MissionDB>(Folder);
+            Load<SceneDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
