@@ -5,8 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// The game's entry component, which the engine starts. Awake creates the managers, Start loads
-/// the settings and the tables from the data folder, Update ticks the frame-driven parts and
-/// dispatches the packets received.
+/// the settings and the tables from the data folder and enters the local mission, Update ticks
+/// the frame-driven parts and dispatches the packets received.
 /// </summary>
 public class GameWorld : MonoBehaviour
 {
