@@ -6,8 +6,8 @@ using UnityEngine;
 
 /// <summary>
 /// The game's entry component, which the engine starts. Awake creates the managers, Start loads
-/// the settings and the tables from the data folder, Update ticks the frame-driven parts and
-/// dispatches the packets received.
+/// the settings and the tables from the data folder and enters the local mission, Update ticks
+/// the frame-driven parts and dispatches the packets received.
 /// </summary>
 public class GameWorld : MonoBehaviour
 {
@@ -27,6 +27,7 @@ public class GameWorld : MonoBehaviour
         managers.Add(ClientManager.Instance);
         managers.Add(UIManager.Instance);
         managers.Add(ActionManager.Instance);
+        CreateBattleModel();
         foreach (IManager Manager in managers)
         {
             Manager.Initialize();
@@ -48,6 +49,7 @@ public class GameWorld : MonoBehaviour
         {
             Debug.Log(string.Format("Connected to the logic server {0}:{1}", Host, Port));
         }
+        EnterLocalMission();
     }
 
     void Update()
@@ -57,6 +59,41 @@ public class GameWorld : MonoBehaviour
         TimerScheduler.Instance.Update();
         ActionManager.Instance.Update();
     }
+
+    #region Battle model
+
+    public static MissionComponent Mission;
+    public static TacticsComponent Arena;
+
+    private void CreateBattleModel()
+    {
+        TileManager.Instance = new TileManager();
+        SceneManager.Instance = new SceneManager();
+        managers.Add(TileManager.Instance);
+        managers.Add(SceneManager.Instance);
+        Mission = new MissionComponent();
+        Arena = new TacticsComponent("ArenaTactics.json");
+    }
+
+    /// <summary>
+    /// Enters the local mission that the settings name under LocalMission, if any.
+    /// </summary>
+    private void EnterLocalMission()
+    {
+        int MissionID = PandaConfig.Instance.ReadValue("LocalMission", 0);
+        if (MissionID != 0)
+        {
+            Mission.EnterLocalMission(MissionID);
+        }
+    }
+
+    public void SwitchScene(int SceneID)
+    {
+        SceneManager.Instance.LoadScene(SceneID);
+        ActionManager.Instance.OnSceneLoaded();
+    }
+
+    #endregion
 
     void OnDestroy()
     {

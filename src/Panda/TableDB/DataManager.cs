@@ -19,6 +19,13 @@ namespace Panda.TableDB
             RowCount = 0;
             Load<LanguageDB>(Folder);
             Load<UIWidgetDB>(Folder);
+            Load<HeroDB>(Folder);
+            Load<TroopDB>(Folder);
+            Load<BuffDB>(Folder);
+            Load<BattleDB>(Folder);
+            Load<BootCampDB>(Folder);
+            Load<MissionDB>(Folder);
+            Load<SceneDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
