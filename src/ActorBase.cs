@@ -38,6 +38,17 @@ public class ActorBase
     }
 
     /// <summary>
+    /// Runs a frame of each component.
+    /// </summary>
+    public void UpdateComponents()
+    {
+        foreach (ActorComponent Component in components)
+        {
+            Component.UpdateComponent();
+        }
+    }
+
+    /// <summary>
     /// The components in the order they were attached.
     /// </summary>
     protected List<ActorComponent> Components
@@ -62,6 +73,13 @@ public abstract class ActorComponent
     /// The owner's turn begins; a component that acts on it overrides this.
     /// </summary>
     public virtual void StartTurn()
+    {
+    }
+
+    /// <summary>
+    /// A frame passes; a component that acts over frames overrides this.
+    /// </summary>
+    public virtual void UpdateComponent()
     {
     }
 }

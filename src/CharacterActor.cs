@@ -72,12 +72,24 @@ public class CharacterActor : ActorBase, ITileItem
         this.DataID = DataID;
         attributes[(int)AttributeType.Hp] = Data.hp;
         attributes[(int)AttributeType.Speed] = Data.speed;
+        attributes[(int)AttributeType.Attack] = Data.attack;
+        attributes[(int)AttributeType.Defense] = Data.defense;
+        attributes[(int)AttributeType.Movement] = Data.movement;
+        CharacterData = Data;
         StrikeBackCount = Data.strikeBack;
         CurHp = Data.hp;
         CurrentTile = TileID.Null;
         SelfTransform = new GameObject(string.Format("{0}_{1}", Type == CharacterType.Hero ? "Hero" : "Troop", ID)).transform;
         AddActorComponent(new BuffComponent(this));
+        AddActorComponent(new SkillComponent(this));
+        AddActorComponent(new MoveControlComponent(this));
+        AddActorComponent(new AiComponent(this));
     }
+
+    /// <summary>
+    /// The character's table row.
+    /// </summary>
+    public Panda.TableDB.CharacterDB CharacterData { get; private set; }
 
     public byte Type { get; private set; }
 
@@ -144,6 +156,14 @@ public class CharacterActor : ActorBase, ITileItem
     public Transform SelfTransform { get; private set; }
 
     /// <summary>
+    /// The model's name, as the log shows the character.
+    /// </summary>
+    public string Name
+    {
+        get { return SelfTransform.gameObject.name; }
+    }
+
+    /// <summary>
     /// Where the character faces, on the x-z plane; setting it turns the model.
     /// </summary>
     public Vector3 Direction
@@ -170,6 +190,7 @@ public class CharacterActor : ActorBase, ITileItem
     public void Defend()
     {
         StateFlag = Utility.BitSet(StateFlag, (int)CharacterActionFlag.AF_Defend);
+        Debug.Log(Name + " defends");
     }
 
     /// <summary>
@@ -219,6 +240,6 @@ public class CharacterActor : ActorBase, ITileItem
 
     public override string ToString()
     {
-        return string.Format("{0} (row {1}) on {2} speed {3} hp {4}/{5}", SelfTransform.gameObject.name, DataID, CurrentTile, Speed, CurHp, Hp);
+        return string.Format("{0} (row {1}) on {2} speed {3} hp {4}/{5}", Name, DataID, CurrentTile, Speed, CurHp, Hp);
     }
 }

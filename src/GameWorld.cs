@@ -58,6 +58,7 @@ public class GameWorld : MonoBehaviour
         NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
         ActionManager.Instance.Update();
+        SceneManager.Instance.Update();
     }
 
     #region Battle model
@@ -69,8 +70,12 @@ public class GameWorld : MonoBehaviour
     {
         TileManager.Instance = new TileManager();
         SceneManager.Instance = new SceneManager();
+        MovementManager.Instance = new MovementManager();
+        FlyerManager.Instance = new FlyerManager();
         managers.Add(TileManager.Instance);
         managers.Add(SceneManager.Instance);
+        managers.Add(MovementManager.Instance);
+        managers.Add(FlyerManager.Instance);
         Mission = new MissionComponent();
         Arena = new TacticsComponent("ArenaTactics.json");
     }

@@ -87,7 +87,10 @@ public class MissionComponent : TacticsComponent
     {
     }
 
-    public bool IsLocal { get; private set; }
+    /// <summary>
+    /// False in a battle the server plays along.
+    /// </summary>
+    public bool IsLocal { get; set; }
 
     public MissionDB CurrentMission { get; private set; }
 

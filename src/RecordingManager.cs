@@ -1,6 +1,7 @@
 /// <summary>
 /// The battle recording: while recording, the actions are written in order; in playback they are
-/// read back and executed one by one. SetData also loads the data of a server reply to read.
+/// read back and executed one by one, each read once the one before has played (BattleScene
+/// plays them). SetData also loads the data of a server reply to read.
 /// </summary>
 public class RecordingManager
 {
@@ -59,7 +60,7 @@ public class RecordingManager
     }
 
     /// <summary>
-    /// Reads the next action of the data; past the last one the playback ends.
+    /// Reads the next action of the data and executes it; past the last one the playback ends.
     /// </summary>
     public void ReadAction()
     {
@@ -76,6 +77,7 @@ public class RecordingManager
         {
             actionParameters[i] = data.ReadUInt();
         }
+        ExecuteAction();
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Panda.TableDB;
 using UnityEngine;
 
@@ -19,32 +20,47 @@ public class SceneBase
     public virtual void Unload()
     {
     }
+
+    /// <summary>
+    /// A frame passes.
+    /// </summary>
+    public virtual void Update()
+    {
+    }
 }
 
 /// <summary>
 /// The battle scene of the current mission: the battlefield, the ally line-up of the mission and
-/// its rival units, each on its tile.
+/// its rival units, each on its tile, in the teams of the BattleManager it creates. The battle
+/// starts as the scene loads, plays a round after the other (each recorded, or played back from
+/// RecordingManager) and ends the mission; the settings' QuitAfterBattle then quits the game.
 /// </summary>
 public class BattleScene : SceneBase
 {
-    public readonly Dictionary<int, Team> Teams = new Dictionary<int, Team>();
-
+    private BattleManager battleManager;
     private uint lastActorId;
+
+    public Dictionary<int, Team> Teams
+    {
+        get { return BattleManager.Teams; }
+    }
 
     public override void Load(SceneDB Row)
     {
         TileManager.Instance.CreateTiles(Row.width, Row.height);
-        Team Ally = new Team(GameConstant.BATTLE_TEAM_ALLY);
-        Team Rival = new Team(GameConstant.BATTLE_TEAM_RIVAL);
-        Teams[Ally.ID] = Ally;
-        Teams[Rival.ID] = Rival;
+        if (!RecordingManager.Instance.IsPlaying)
+        {
+            RecordingManager.Instance = new RecordingManager();
+        }
+        battleManager = new BattleManager();
+        BattleManager.CurrentBattleData = TableDB<BattleDB>.Table[GameWorld.Mission.CurrentMission.battle];
 
         for (int Slot = 0; Slot < TacticsComponent.SLOT_COUNT; ++Slot)
         {
             HeroTacticsInfo Info = GameWorld.Mission.GetHeroTacticsInfo(Slot);
             if (Info != null)
             {
-                Place(Ally, new HeroActor(++lastActorId, Info.dataId), Info.pos);
+                Place(GameConstant.BATTLE_TEAM_ALLY, new HeroActor(++lastActorId, Info.dataId), Info.pos);
             }
         }
         foreach (string Unit in GameWorld.Mission.CurrentMission.rivalList)
@@ -52,7 +68,7 @@ public class BattleScene : SceneBase
             string[] Parts = Unit.Split(':');
             int DataID = int.Parse(Parts[1]);
             CharacterActor Character = Parts[0] == "hero" ? (CharacterActor)new HeroActor(++lastActorId, DataID) : new TroopActor(++lastActorId, DataID);
-            Place(Rival, Character, new TileID(int.Parse(Parts[2]), int.Parse(Parts[3])));
+            Place(GameConstant.BATTLE_TEAM_RIVAL, Character, new TileID(int.Parse(Parts[2]), int.Parse(Parts[3])));
         }
 
         foreach (Team T in Teams.Values)
@@ -62,25 +78,99 @@ public class BattleScene : SceneBase
                 Debug.Log(string.Format("Team {0}: {1}", T.ID, Character));
             }
         }
+
+        EventDispatcher.AddEventListener(BattleEvent.RoundChanged, OnRoundChanged);
+        EventDispatcher.AddEventListener<CharacterActor>(BattleEvent.ActorStart, OnActorStart);
+        EventDispatcher.AddEventListener<BattleState>(BattleEvent.StateChanged, OnStateChanged);
+        EventDispatcher.AddEventListener<RecordingActionType, uint[]>(RecordingEvent.ExecuteAction, OnExecuteAction);
+        UIManager.Instance.ShowDialog(UIWidgetID.Stage, null);
+        battleManager.Initialize();
+        battleManager.StartNextTurn(null);
     }
 
     public override void Unload()
     {
-        foreach (Team T in Teams.Values)
-        {
-            T.RemoveEventListeners();
-            T.DestroyAllCharacters();
-        }
-        Teams.Clear();
+        EventDispatcher.RemoveEventListener(BattleEvent.RoundChanged, OnRoundChanged);
+        EventDispatcher.RemoveEventListener<CharacterActor>(BattleEvent.ActorStart, OnActorStart);
+        EventDispatcher.RemoveEventListener<BattleState>(BattleEvent.StateChanged, OnStateChanged);
+        EventDispatcher.RemoveEventListener<RecordingActionType, uint[]>(RecordingEvent.ExecuteAction, OnExecuteAction);
+        battleManager.Destroy();
+        BattleManager.ResetTeams();
         TileManager.Instance.Destroy();
     }
 
-    private static void Place(Team T, CharacterActor Character, TileID Tile)
+    /// <summary>
+    /// Runs a frame of every character's components.
+    /// </summary>
+    public override void Update()
+    {
+        foreach (Team T in Teams.Values)
+        {
+            foreach (CharacterActor Character in T.Characters)
+            {
+                Character.UpdateComponents();
+            }
+        }
+    }
+
+    private static void Place(int TeamID, CharacterActor Character, TileID Tile)
     {
         Character.CurrentTile = Tile;
         Character.UpdatePositionByTileID(Tile);
         TileManager.Instance.SetTilesItem(Character);
-        T.AddCharacter(Character);
+        BattleManager.AddCharacter(TeamID, Character);
+    }
+
+    /// <summary>
+    /// A round has begun; its first turn starts on the next frame. In playback the recording
+    /// starts the turns.
+    /// </summary>
+    private void OnRoundChanged()
+    {
+        Debug.Log(string.Format("Round {0}", BattleManager.CurrentRound));
+        if (!RecordingManager.Instance.IsPlaying)
+        {
+            TimerScheduler.AddTimer(0u, 0, battleManager.StartNextRound);
+        }
+    }
+
+    private void OnActorStart(CharacterActor Actor)
+    {
+        Debug.Log(string.Format("{0}'s turn, hp {1}/{2}", Actor.Name, Actor.CurHp, Actor.Hp));
+        RecordingManager.Instance.Record(RecordingActionType.StartTurn, Actor.ID, (uint)BattleManager.CurrentRound);
+    }
+
+    private void OnStateChanged(BattleState State)
+    {
+        Debug.Log(string.Format("Battle over in round {0}: {1}", BattleManager.CurrentRound, State));
+        if (PandaConfig.Instance.ReadValue("QuitAfterBattle", false))
+        {
+            Application.Quit();
+        }
+    }
+
+    /// <summary>
+    /// Plays a recorded action: a turn's start (actor, round) goes straight on to the next action;
+    /// a move (actor, x, z) and a cast (actor, skill, then the hp it left) go on when they end,
+    /// through BattleManager.
+    /// </summary>
+    private void OnExecuteAction(RecordingActionType Type, uint[] Parameters)
+    {
+        CharacterActor Actor = BattleManager.GetCharacter(Parameters[0]);
+        switch (Type)
+        {
+            case RecordingActionType.StartTurn:
+                EventDispatcher.TriggerEvent(ActorEvent.NextRound, Actor, (int)Parameters[1]);
+                EventDispatcher.TriggerEvent(BattleEvent.ActorStart, Actor);
+                RecordingManager.Instance.ReadAction();
+                break;
+            case RecordingActionType.FindPath:
+                Actor.GetActorComponent<MoveControlComponent>().StartPath(new TileID((int)Parameters[1], (int)Parameters[2]));
+                break;
+            case RecordingActionType.CastSkill:
+                Actor.GetActorComponent<SkillComponent>().PlaySkill((int)Parameters[1], Parameters.Skip(2).ToArray());
+                break;
+        }
     }
 }
 
@@ -107,6 +197,14 @@ public class SceneManager : IManager
     public bool Initialize()
     {
         return true;
+    }
+
+    public void Update()
+    {
+        if (CurrentScene != null)
+        {
+            CurrentScene.Update();
+        }
     }
 
     public void Destroy()

@@ -23,6 +23,12 @@ public class TileManager : IManager
     private readonly Dictionary<TileID, TileBase> tiles = new Dictionary<TileID, TileBase>();
     private readonly Dictionary<ITileItem, TileID> itemTiles = new Dictionary<ITileItem, TileID>();
 
+    /// <summary>
+    /// The battlefield's columns and rows.
+    /// </summary>
+    public int Width { get; private set; }
+    public int Height { get; private set; }
+
     public bool Initialize()
     {
         Destroy();
@@ -44,6 +50,8 @@ public class TileManager : IManager
     public void CreateTiles(int Width, int Height)
     {
         Destroy();
+        this.Width = Width;
+        this.Height = Height;
         for (int x = 0; x < Width; ++x)
         {
             for (int z = 0; z < Height; ++z)

@@ -143,6 +143,7 @@ namespace Game.Tests
             Assert.Single(T.Heroes);
             Assert.Same(T.Characters[1], TileManager.Instance.GetTile(new TileID(4, 4)).ActorOnTile);
 
+            SceneManager.Instance.Destroy();
             RecordingManager.Instance = new RecordingManager();
             RecordingManager.Instance.Record(RecordingActionType.CastSkill, 5, 1, 2);
             RecordingManager.Instance.Record(RecordingActionType.FindPath, 7, 3, 4000000000);
@@ -155,7 +156,6 @@ namespace Game.Tests
             while (RecordingManager.Instance.IsPlaying)
             {
                 RecordingManager.Instance.ReadAction();
-                RecordingManager.Instance.ExecuteAction();
             }
             EventDispatcher.RemoveEventListener(RecordingEvent.ExecuteAction, OnAction);
 

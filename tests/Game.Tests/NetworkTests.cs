@@ -19,6 +19,8 @@ namespace Game.Tests
 
         public NetworkTests()
         {
+            // The battle of the local mission answers battle packets too; these tests use them alone.
+            SceneManager.Instance.Destroy();
             listener.Start();
             Assert.True(ClientManager.Instance.Connect(ClientID.Logic, "127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port));
             server = listener.AcceptTcpClient().GetStream();

@@ -21,11 +21,20 @@ namespace Game.Tests
             return Path.Combine(Dir.FullName, "data");
         }
 
+        private static UnityPlayer last;
+
+        /// <summary>
+        /// Shuts the game of the last boot down first, so that its battle stops listening.
+        /// </summary>
         public static UnityPlayer Boot()
         {
-            UnityPlayer Player = new UnityPlayer();
-            Player.Boot(DataFolder());
-            return Player;
+            if (last != null)
+            {
+                last.Shutdown();
+            }
+            last = new UnityPlayer();
+            last.Boot(DataFolder());
+            return last;
         }
 
         public static void Run(UnityPlayer Player, int Frames)

@@ -42,11 +42,13 @@ namespace Panda.TableDB
     }
 
     /// <summary>
-    /// A mission: its scene and the rival units, each "hero:dataId:x:z" or "troop:dataId:x:z".
+    /// A mission: its scene, its BattleDB rules and the rival units, each "hero:dataId:x:z" or
+    /// "troop:dataId:x:z".
     /// </summary>
     public class MissionDB
     {
         public int scene;
+        public int battle;
         public List<string> rivalList;
     }
 
@@ -58,5 +60,23 @@ namespace Panda.TableDB
         public SceneType type;
         public int width;
         public int height;
+    }
+
+    /// <summary>
+    /// A skill. Its power is the share, in percent, of the caster's attack that it deals as damage
+    /// (less the target's defence) or, for a heal, gives back as hp; it reaches targets up to range
+    /// tiles away and can be cast again cd rounds later.
+    /// </summary>
+    public class SkillDB
+    {
+        /// <summary>
+        /// The LanguageDB id of its name.
+        /// </summary>
+        public int name;
+        public SkillType type;
+        public SkillTargetType targetType;
+        public int power;
+        public int range;
+        public int cd;
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Panda.TableDB
 {
     /// <summary>
@@ -11,6 +13,20 @@ namespace Panda.TableDB
         /// Strike-backs a round.
         /// </summary>
         public int strikeBack;
+        public int attack;
+        public int defense;
+        /// <summary>
+        /// Tiles a turn's move may cross.
+        /// </summary>
+        public int movement;
+        /// <summary>
+        /// The SkillDB id of the default attack.
+        /// </summary>
+        public int defaultSkill;
+        /// <summary>
+        /// The SkillDB ids in the skill slots, slot 0 first.
+        /// </summary>
+        public List<int> skills;
     }
 
     /// <summary>

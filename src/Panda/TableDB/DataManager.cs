@@ -26,6 +26,7 @@ namespace Panda.TableDB
             Load<BootCampDB>(Folder);
             Load<MissionDB>(Folder);
             Load<SceneDB>(Folder);
+            Load<SkillDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
