@@ -95,6 +95,7 @@ public class BattleScene : SceneBase
         EventDispatcher.RemoveEventListener<BattleState>(BattleEvent.StateChanged, OnStateChanged);
         EventDispatcher.RemoveEventListener<RecordingActionType, uint[]>(RecordingEvent.ExecuteAction, OnExecuteAction);
         battleManager.Destroy();
+        battleManager = null;
         BattleManager.ResetTeams();
         TileManager.Instance.Destroy();
     }
@@ -122,15 +123,21 @@ public class BattleScene : SceneBase
     }
 
     /// <summary>
-    /// A round has begun; its first turn starts on the next frame. In playback the recording
-    /// starts the turns.
+    /// A round has begun; its first turn starts on the next frame, if the scene is still loaded.
+    /// In playback the recording starts the turns.
     /// </summary>
     private void OnRoundChanged()
     {
         Debug.Log(string.Format("Round {0}", BattleManager.CurrentRound));
         if (!RecordingManager.Instance.IsPlaying)
         {
-            TimerScheduler.AddTimer(0u, 0, battleManager.StartNextRound);
+            TimerScheduler.AddTimer(0u, 0, () =>
+            {
+                if (battleManager != null)
+                {
+                    battleManager.StartNextRound();
+                }
+            });
         }
     }
 
