@@ -272,11 +272,14 @@ public class MoveControlComponent : ActorComponent, IMoveController
     #endregion
 
     /// <summary>
-    /// Whether the owner may still move this turn to another tile: not once it moved or defended.
+    /// Whether the player may still move the owner this turn to another tile: not once it moved or
+    /// defended, nor while the AI plays it.
     /// </summary>
     public bool ShowReachableTiles()
     {
-        if (Utility.BitCheck(Owner.StateFlag, (int)CharacterActor.CharacterActionFlag.AF_Move)
+        if (Owner.IsCpu
+            || Utility.BitCheck(Owner.StateFlag, (int)CharacterActor.CharacterActionFlag.AF_NpcControl)
+            || Utility.BitCheck(Owner.StateFlag, (int)CharacterActor.CharacterActionFlag.AF_Move)
             || Utility.BitCheck(Owner.StateFlag, (int)CharacterActor.CharacterActionFlag.AF_Defend))
         {
             return false;
