@@ -45,10 +45,12 @@ public class GameWorld : MonoBehaviour
         // Without the server the game goes on, with no logic client.
         string Host = PandaConfig.Instance.ReadValue("LogicServerHost", string.Empty);
         int Port = PandaConfig.Instance.ReadValue("LogicServerPort", 0);
-        if (ClientManager.Instance.Connect(ClientID.Logic, Host, Port))
+        bool Connected = ClientManager.Instance.Connect(ClientID.Logic, Host, Port);
+        if (Connected)
         {
             Debug.Log(string.Format("Connected to the logic server {0}:{1}", Host, Port));
         }
+        CreateLocalPlayer(Connected);
         EnterLocalMission();
     }
 
@@ -95,8 +97,34 @@ public class GameWorld : MonoBehaviour
 
     #endregion
 
+    #region Player state
+
+    public static LocalPlayerActor localPlayer;
+    public static InventoryComponent Inventory;
+
+    /// <summary>
+    /// Creates the local player with its components; with the logic client connected it asks for
+    /// the player's state.
+    /// </summary>
+    private void CreateLocalPlayer(bool Connected)
+    {
+        localPlayer = new LocalPlayerActor(0);
+        localPlayer.Initialize();
+        localPlayer.CreateModel();
+        if (Connected)
+        {
+            localPlayer.InitializeData();
+        }
+    }
+
+    #endregion
+
     void OnDestroy()
     {
+        if (localPlayer != null)
+        {
+            localPlayer.Destroy();
+        }
         foreach (IManager Manager in managers)
         {
             Manager.Destroy();

@@ -22,6 +22,15 @@ public class PandaTime
     }
 
     /// <summary>
+    /// Sets the clock to Second, the server's time.
+    /// </summary>
+    public void Sync(int Second)
+    {
+        syncSecond = Second;
+        syncTime = Time.time;
+    }
+
+    /// <summary>
     /// Called once a frame by GameWorld.
     /// </summary>
     public void Update()

@@ -11,7 +11,9 @@ using LitJson;
 /// settings and serves one client at a time. contracts.json, beside the program, names the
 /// contract of each request, so its fields can be printed. The reply file is a JSON list of
 /// { "request": type, "reply": type, "contract": name, "fields": { ... } }: each request of that
-/// type is answered with that contract, its fields set from the JSON.
+/// type is answered with that contract, its fields set from the JSON. It also serves HTTP at
+/// HttpServerUrl of the settings: each request is printed and answered with the "body" of the first
+/// entry { "http": prefix, "body": text } whose prefix starts the path and query, else with 404.
 /// </summary>
 public static class GameServer
 {
@@ -34,6 +36,15 @@ public static class GameServer
         }
         JsonData Replies = Args.Length > 1 ? JsonMapper.ToObject(File.ReadAllText(Args[1])) : new JsonData();
         Replies.SetJsonType(JsonType.Array);
+        string HttpUrl = PandaConfig.Instance.ReadValue("HttpServerUrl", string.Empty);
+        if (HttpUrl != string.Empty)
+        {
+            HttpListener Http = new HttpListener();
+            Http.Prefixes.Add(HttpUrl);
+            Http.Start();
+            Console.WriteLine("HTTP on " + HttpUrl);
+            new System.Threading.Thread(() => ServeHttp(Http, Replies)) { IsBackground = true }.Start();
+        }
 
         TcpListener Listener = new TcpListener(IPAddress.Parse(Host), Port);
         Listener.Start();
@@ -63,12 +74,12 @@ public static class GameServer
                 Console.WriteLine(Type + " " + Describe(Type, Body, Contracts));
                 foreach (JsonData Reply in Replies)
                 {
-                    if (Parse((string)Reply["request"]) != Type)
+                    if (!Reply.ContainsKey("request") || Parse((string)Reply["request"]) != Type)
                     {
                         continue;
                     }
                     NetPacketType ReplyType = Parse((string)Reply["reply"]);
-                    object Packet = JsonMapper.ToObject(Reply["fields"].ToJson(), Contract((string)Reply["contract"]));
+                    object Packet = Fill(Contract((string)Reply["contract"]), Reply["fields"]);
                     byte[] Frame = GameClient.MakeFrame(ReplyType, Packet);
                     Stream.Write(Frame, 0, Frame.Length);
                     Console.WriteLine("  -> " + ReplyType + " " + JsonMapper.ToJson(Packet));
@@ -80,6 +91,30 @@ public static class GameServer
         }
         catch (IOException)
         {
+        }
+    }
+
+    private static void ServeHttp(HttpListener Http, JsonData Replies)
+    {
+        while (true)
+        {
+            HttpListenerContext Context = Http.GetContext();
+            string Query = Context.Request.Url.PathAndQuery.TrimStart('/');
+            string Body = new StreamReader(Context.Request.InputStream).ReadToEnd();
+            Console.WriteLine(string.Format("HTTP {0} {1} {2}", Context.Request.HttpMethod, Query, Body));
+            string Answer = null;
+            foreach (JsonData Reply in Replies)
+            {
+                if (Answer == null && Reply.ContainsKey("http") && Query.StartsWith((string)Reply["http"]))
+                {
+                    Answer = (string)Reply["body"];
+                }
+            }
+            Context.Response.StatusCode = Answer == null ? 404 : 200;
+            byte[] Bytes = System.Text.Encoding.UTF8.GetBytes(Answer ?? string.Empty);
+            Context.Response.OutputStream.Write(Bytes, 0, Bytes.Length);
+            Context.Response.Close();
+            Console.WriteLine("  -> " + Context.Response.StatusCode + " " + Answer);
         }
     }
 
@@ -98,6 +133,36 @@ public static class GameServer
             object Packet = ProtoBuf.Serializer.NonGeneric.Deserialize(ContractType, Input);
             return JsonMapper.ToJson(Packet);
         }
+    }
+
+    /// <summary>
+    /// A contract of that type with its fields set from the JSON: nested contracts, lists (the
+    /// contracts' lists have no setter, so their items are added) and numbers of any width.
+    /// </summary>
+    private static object Fill(Type Type, JsonData Fields)
+    {
+        if (!Fields.IsObject)
+        {
+            return Convert.ChangeType(Fields.IsString ? (string)Fields : Fields.ToString(), Type, System.Globalization.CultureInfo.InvariantCulture);
+        }
+        object Contract = Activator.CreateInstance(Type);
+        foreach (string Key in Fields.Keys)
+        {
+            System.Reflection.PropertyInfo Property = Type.GetProperty(Key);
+            if (Property.PropertyType.IsGenericType && Property.PropertyType.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                System.Collections.IList List = (System.Collections.IList)Property.GetValue(Contract);
+                foreach (JsonData Item in Fields[Key])
+                {
+                    List.Add(Fill(Property.PropertyType.GetGenericArguments()[0], Item));
+                }
+            }
+            else
+            {
+                Property.SetValue(Contract, Fill(Property.PropertyType, Fields[Key]));
+            }
+        }
+        return Contract;
     }
 
     private static NetPacketType Parse(string Name)

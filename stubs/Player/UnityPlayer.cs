@@ -69,8 +69,10 @@ public class UnityPlayer
         int Limit = Args.Length > 1 ? int.Parse(Args[1]) : int.MaxValue;
         UnityPlayer Player = new UnityPlayer();
         Player.Boot(Args[0]);
+        // Frames keep pace with the wall clock, so the servers' replies come while the game runs.
         while (Player.Frame < Limit && Player.Step())
         {
+            System.Threading.Thread.Sleep((int)(FrameTime * 1000));
         }
         Player.Shutdown();
         Console.WriteLine(string.Format("Player stopped after {0} frames ({1:F2} s)", Player.Frame, Time.time));

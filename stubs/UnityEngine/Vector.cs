@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Vector2 and Vector3: plain vector maths.
+// Stand-in for UnityEngine.Vector2, Vector3 and Vector4: plain vector maths.
 namespace UnityEngine
 {
     public struct Vector2
@@ -49,6 +49,22 @@ namespace UnityEngine
         public override string ToString()
         {
             return string.Format("({0:F1}, {1:F1}, {2:F1})", x, y, z);
+        }
+    }
+
+    public struct Vector4
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public Vector4(float X, float Y, float Z, float W)
+        {
+            x = X;
+            y = Y;
+            z = Z;
+            w = W;
         }
     }
 }

@@ -22,6 +22,20 @@ namespace Panda.TableDB
         /// The BuffDB id of the hero's talent, given at the start of a local battle; 0 for none.
         /// </summary>
         public int talent;
+        /// <summary>
+        /// The LanguageDB id of the hero's name.
+        /// </summary>
+        public int name;
+        /// <summary>
+        /// The most movement points the hero holds.
+        /// </summary>
+        public int movement;
+        public Vocation vocation;
+
+        public string Name
+        {
+            get { return LanguageDB.GetContentById(name); }
+        }
     }
 
     /// <summary>
@@ -37,6 +51,10 @@ namespace Panda.TableDB
         /// The LanguageDB id of the name of the troop's default skill.
         /// </summary>
         public int defaultSkillName;
+        /// <summary>
+        /// The troop's tier, 1 and up.
+        /// </summary>
+        public int tier;
 
         public string DefaultSkillName
         {

@@ -26,6 +26,10 @@ namespace Panda.TableDB
             Load<BootCampDB>(Folder);
             Load<MissionDB>(Folder);
             Load<SceneDB>(Folder);
+            Load<HeroLvDB>(Folder);
+            Load<HeroPhaseDB>(Folder);
+            Load<ItemParentDB>(Folder);
+            Load<ItemTokenDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
