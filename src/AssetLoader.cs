@@ -7,7 +7,8 @@ using Object = UnityEngine.Object;
 
 /// <summary>
 /// Loads the prefabs from the data folder: "name.prefab" is the layout prefabs/name.json, an object
-/// with a name, the components' class names, an optional active flag and the children. An asset is
+/// with a name, the components' class names, an optional active flag and the children; a child
+/// with a prefab is an instance of that layout under the child's name. An asset is
 /// the layout's text; an instance is a GameObject tree built from it. Loads finish at once.
 /// </summary>
 public class AssetLoader : IAssetLoader
@@ -121,9 +122,10 @@ public class AssetLoader : IAssetLoader
         assets.Remove(Prefab);
     }
 
-    static GameObject Build(JsonData Node)
+    GameObject Build(JsonData Node)
     {
-        GameObject Result = new GameObject((string)Node["name"]);
+        GameObject Result = Node.Contains("prefab") ? (GameObject)LoadResourceInstance((string)Node["prefab"]) : new GameObject(string.Empty);
+        Result.name = (string)Node["name"];
         JsonData Components = Node.Contains("components") ? Node["components"] : null;
         for (int i = 0; Components != null && i < Components.Count; ++i)
         {

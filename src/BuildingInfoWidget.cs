@@ -211,7 +211,7 @@ public class BuildingInfoWidget : IWidget
         collectCDTime = 0;
         base.Hidde();
         EventDispatcher.TriggerEvent<bool>(NewUiEvent.UiTaskRewardIsShow, true);
-        EventDispatcher.AddEventListener(UtilityEvent.TimeSecond, OnShowBoostCDTime);
+        EventDispatcher.RemoveEventListener(UtilityEvent.TimeSecond, OnShowBoostCDTime);
     }
 
     public void PlayShowTween()

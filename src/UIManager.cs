@@ -68,10 +68,19 @@ public class UIManager : IManager
     /// </summary>
     public void ShowDialog(int Id, Action<IWidget> Shown)
     {
+        LoadWidget(Id, Widget => OnShown(Widget, Shown));
+    }
+
+    /// <summary>
+    /// Passes the widget of Id to Loaded without showing it, building it hidden if it has not
+    /// been, so that a caller can give it its data before its Show.
+    /// </summary>
+    public void LoadWidget(int Id, Action<IWidget> Loaded)
+    {
         IWidget Widget;
         if (widgets.TryGetValue(Id, out Widget))
         {
-            OnShown(Widget, Shown);
+            Loaded(Widget);
             return;
         }
         UIWidgetDB Row;
@@ -88,9 +97,10 @@ public class UIManager : IManager
                 return;
             }
             Root.transform.SetParent(uiRoot.transform);
+            Root.SetActive(false);
             Widget = (IWidget)Root.AddComponent(typeof(IWidget).Assembly.GetType(Row.script));
             widgets[Id] = Widget;
-            OnShown(Widget, Shown);
+            Loaded(Widget);
         });
     }
 

@@ -19,11 +19,11 @@ public class UISprite : UIWidget
 public class UIButtonColor : MonoBehaviour
 {
     public Color defaultColor = Color.white;
+    public bool isEnabled = true;
 }
 
 public class UIButton : UIButtonColor
 {
-    public bool isEnabled = true;
 }
 
 /// <summary>

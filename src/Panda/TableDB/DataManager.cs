@@ -26,6 +26,7 @@ namespace Panda.TableDB
             Load<BootCampDB>(Folder);
             Load<MissionDB>(Folder);
             Load<SceneDB>(Folder);
+            Load<BuildingDB>(Folder);
             Load<HeroLvDB>(Folder);
             Load<HeroPhaseDB>(Folder);
             Load<ItemParentDB>(Folder);
