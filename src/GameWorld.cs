@@ -22,10 +22,12 @@ public class GameWorld : MonoBehaviour
         PandaTime.Instance = new PandaTime();
         ClientManager.Instance = new ClientManager();
         UIManager.Instance = new UIManager();
+        InputManager.Instance = new InputManager();
         PandaCamera.Current = new PandaCamera();
         managers.Add(TimerScheduler.Instance);
         managers.Add(ClientManager.Instance);
         managers.Add(UIManager.Instance);
+        managers.Add(InputManager.Instance);
         managers.Add(ActionManager.Instance);
         CreateBattleModel();
         foreach (IManager Manager in managers)
@@ -59,6 +61,7 @@ public class GameWorld : MonoBehaviour
         PandaTime.Instance.Update();
         NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
+        InputManager.Instance.Update();
         ActionManager.Instance.Update();
     }
 

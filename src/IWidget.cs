@@ -58,10 +58,16 @@ public class IWidget : MonoBehaviour
         OnActive(true);
     }
 
+    /// <summary>
+    /// A hidden widget is destroyed, and the next ShowDialog builds it anew: the widgets set up
+    /// once in InitializeComponents and let go of their parts when hidden (TacticsDialog
+    /// releases its scene, BuildingInfoWidget stops listening to the clock).
+    /// </summary>
     public virtual void Hidde()
     {
         gameObject.SetActive(false);
         OnActive(false);
+        DestroyWidget();
     }
 
     protected virtual void OnActive(bool bActive)

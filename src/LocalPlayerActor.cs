@@ -516,6 +516,7 @@ public partial class LocalPlayerActor : ActorBase
         Hero.dbid = Info.dbid;
         Hero.dataId = Info.dataId;
         TableDB<HeroDB>.Table.TryGetValue(Info.dataId, out Hero.dataSet);
+        Hero.avatarData = Hero.dataSet == null ? null : Hero.dataSet.AvatarData;
         Hero.LV = Info.level;
         Hero.Phase = Info.phase;
         Hero.exp = Info.exp;
@@ -545,7 +546,7 @@ public partial class LocalPlayerActor : ActorBase
         }
         TroopDB Row;
         TableDB<TroopDB>.Table.TryGetValue(Info.dataId, out Row);
-        Hero.troopInfos[Info.slot] = Info.number == 0 ? null : new HeroTroopInfo { dataId = Info.dataId, dataSet = Row, number = Info.number, slot = Info.slot };
+        Hero.troopInfos[Info.slot] = Info.number == 0 ? null : new HeroTroopInfo { dataId = Info.dataId, dataSet = Row, avatarData = Row == null ? null : Row.AvatarData, number = Info.number, slot = Info.slot };
     }
 
     private void SetHeroSlot(S2C_HeroSlotInfo Info)

@@ -11,6 +11,9 @@ public static class NetPacketHandler
     private static readonly Dictionary<NetPacketType, List<Action<NetPacket>>> handlers = new Dictionary<NetPacketType, List<Action<NetPacket>>>();
     private static readonly Queue<NetPacket> received = new Queue<NetPacket>();
 
+    /// <summary>
+    /// Handler is called for each packet of Type; registering it again keeps one registration.
+    /// </summary>
     public static void RegisterPacketHandler(NetPacketType Type, Action<NetPacket> Handler)
     {
         List<Action<NetPacket>> List;
@@ -19,7 +22,10 @@ public static class NetPacketHandler
             List = new List<Action<NetPacket>>();
             handlers[Type] = List;
         }
-        List.Add(Handler);
+        if (!List.Contains(Handler))
+        {
+            List.Add(Handler);
+        }
     }
 
     /// <summary>

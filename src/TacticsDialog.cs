@@ -306,7 +306,7 @@ public class TacticsDialog : IWidget
                 // Maps the tile centre back to the screen, then to UI coordinates centred on the
                 // screen, lifted 78 px above the tile. Example: on a 1920x1080 screen, a tile at
                 // screen (1200, 300) gives (240, -162) before scaling by PixelSizeAdjustment.
-                Vector3 p = TacticsManager.Instance.GetWorldToScreenPoint(TileUtility.GetTileCoords_Hex(tileId) + GameConstant.TACTICS_POSITION_OFFSET + SceneManager.CurrentGridOffset);
+                Vector3 p = TacticsManager.Instance.GetWorldToScreenPoint(TileUtility.GetTileCoords_Hex(tileId) + GameConstant.TACTICS_POSITION_OFFSET - SceneManager.CurrentGridOffset);
                 p.z = 0;
                 p.x -= Screen.width / 2f;
                 p.y -= Screen.height / 2f;

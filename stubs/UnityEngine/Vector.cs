@@ -12,6 +12,21 @@ namespace UnityEngine
             y = Y;
         }
 
+        public float magnitude
+        {
+            get { return (float)System.Math.Sqrt(x * x + y * y); }
+        }
+
+        public static Vector2 operator -(Vector2 A, Vector2 B)
+        {
+            return new Vector2(A.x - B.x, A.y - B.y);
+        }
+
+        public static implicit operator Vector2(Vector3 V)
+        {
+            return new Vector2(V.x, V.y);
+        }
+
         public override string ToString()
         {
             return string.Format("({0:F1}, {1:F1})", x, y);
@@ -44,6 +59,11 @@ namespace UnityEngine
         public static Vector3 operator -(Vector3 A, Vector3 B)
         {
             return new Vector3(A.x - B.x, A.y - B.y, A.z - B.z);
+        }
+
+        public static Vector3 operator *(Vector3 A, float D)
+        {
+            return new Vector3(A.x * D, A.y * D, A.z * D);
         }
 
         public override string ToString()

@@ -5,12 +5,30 @@ namespace Panda.TableDB
     /// </summary>
     public class CharacterDB
     {
+        public int id;
+        /// <summary>
+        /// The AvatarModelDB id of the character's model, and the id of its animations.
+        /// </summary>
+        public int avatarModelId;
+        public int motionId;
         public int hp;
         public int speed;
         /// <summary>
         /// Strike-backs a round.
         /// </summary>
         public int strikeBack;
+
+        /// <summary>
+        /// The row of the character's model, or null where the table has none.
+        /// </summary>
+        public AvatarModelDB AvatarData
+        {
+            get
+            {
+                AvatarModelDB Row;
+                return TableDB<AvatarModelDB>.Table.TryGetValue(avatarModelId, out Row) ? Row : null;
+            }
+        }
     }
 
     /// <summary>

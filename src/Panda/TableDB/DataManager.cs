@@ -29,6 +29,7 @@ namespace Panda.TableDB
             Load<BuildingDB>(Folder);
             Load<HeroLvDB>(Folder);
             Load<HeroPhaseDB>(Folder);
+            Load<AvatarModelDB>(Folder);
             Load<ItemParentDB>(Folder);
             Load<ItemTokenDB>(Folder);
         }

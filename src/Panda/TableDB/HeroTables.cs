@@ -15,6 +15,10 @@ namespace Panda.TableDB
         /// The player level from which heroes may reach this level.
         /// </summary>
         public uint strongLv;
+        /// <summary>
+        /// The troops a hero of this level may lead into battle.
+        /// </summary>
+        public int slotCount;
 
         /// <summary>
         /// The highest hero level open at the player's level StrongLv (0 when none is).
@@ -54,10 +58,11 @@ namespace Panda.TableDB
     }
 
     /// <summary>
-    /// The model of a hero or troop; the client shows none, so the row has no fields yet.
+    /// The model of a hero or troop; the client here shows a plain object named after the id.
     /// </summary>
     public class AvatarModelDB
     {
+        public int id;
     }
 
     /// <summary>
