@@ -74,7 +74,7 @@ public class CharacterActor : ActorBase, ITileItem
         attributes[(int)AttributeType.Speed] = Data.speed;
         attributes[(int)AttributeType.Attack] = Data.attack;
         attributes[(int)AttributeType.Defense] = Data.defense;
-        attributes[(int)AttributeType.Movement] = Data.movement;
+        attributes[(int)AttributeType.Movement] = Data.moveRange;
         CharacterData = Data;
         StrikeBackCount = Data.strikeBack;
         CurHp = Data.hp;

@@ -22,10 +22,12 @@ public class GameWorld : MonoBehaviour
         PandaTime.Instance = new PandaTime();
         ClientManager.Instance = new ClientManager();
         UIManager.Instance = new UIManager();
+        InputManager.Instance = new InputManager();
         PandaCamera.Current = new PandaCamera();
         managers.Add(TimerScheduler.Instance);
         managers.Add(ClientManager.Instance);
         managers.Add(UIManager.Instance);
+        managers.Add(InputManager.Instance);
         managers.Add(ActionManager.Instance);
         CreateBattleModel();
         foreach (IManager Manager in managers)
@@ -45,10 +47,12 @@ public class GameWorld : MonoBehaviour
         // Without the server the game goes on, with no logic client.
         string Host = PandaConfig.Instance.ReadValue("LogicServerHost", string.Empty);
         int Port = PandaConfig.Instance.ReadValue("LogicServerPort", 0);
-        if (ClientManager.Instance.Connect(ClientID.Logic, Host, Port))
+        bool Connected = ClientManager.Instance.Connect(ClientID.Logic, Host, Port);
+        if (Connected)
         {
             Debug.Log(string.Format("Connected to the logic server {0}:{1}", Host, Port));
         }
+        CreateLocalPlayer(Connected);
         EnterLocalMission();
     }
 
@@ -57,6 +61,7 @@ public class GameWorld : MonoBehaviour
         PandaTime.Instance.Update();
         NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
+        InputManager.Instance.Update();
         ActionManager.Instance.Update();
         SceneManager.Instance.Update();
     }
@@ -100,8 +105,34 @@ public class GameWorld : MonoBehaviour
 
     #endregion
 
+    #region Player state
+
+    public static LocalPlayerActor localPlayer;
+    public static InventoryComponent Inventory;
+
+    /// <summary>
+    /// Creates the local player with its components; with the logic client connected it asks for
+    /// the player's state.
+    /// </summary>
+    private void CreateLocalPlayer(bool Connected)
+    {
+        localPlayer = new LocalPlayerActor(0);
+        localPlayer.Initialize();
+        localPlayer.CreateModel();
+        if (Connected)
+        {
+            localPlayer.InitializeData();
+        }
+    }
+
+    #endregion
+
     void OnDestroy()
     {
+        if (localPlayer != null)
+        {
+            localPlayer.Destroy();
+        }
         foreach (IManager Manager in managers)
         {
             Manager.Destroy();

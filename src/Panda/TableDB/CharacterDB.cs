@@ -7,6 +7,12 @@ namespace Panda.TableDB
     /// </summary>
     public class CharacterDB
     {
+        public int id;
+        /// <summary>
+        /// The AvatarModelDB id of the character's model, and the id of its animations.
+        /// </summary>
+        public int avatarModelId;
+        public int motionId;
         public int hp;
         public int speed;
         /// <summary>
@@ -18,7 +24,7 @@ namespace Panda.TableDB
         /// <summary>
         /// Tiles a turn's move may cross.
         /// </summary>
-        public int movement;
+        public int moveRange;
         /// <summary>
         /// The SkillDB id of the default attack.
         /// </summary>
@@ -27,6 +33,18 @@ namespace Panda.TableDB
         /// The SkillDB ids in the skill slots, slot 0 first.
         /// </summary>
         public List<int> skills;
+
+        /// <summary>
+        /// The row of the character's model, or null where the table has none.
+        /// </summary>
+        public AvatarModelDB AvatarData
+        {
+            get
+            {
+                AvatarModelDB Row;
+                return TableDB<AvatarModelDB>.Table.TryGetValue(avatarModelId, out Row) ? Row : null;
+            }
+        }
     }
 
     /// <summary>
@@ -38,6 +56,20 @@ namespace Panda.TableDB
         /// The BuffDB id of the hero's talent, given at the start of a local battle; 0 for none.
         /// </summary>
         public int talent;
+        /// <summary>
+        /// The LanguageDB id of the hero's name.
+        /// </summary>
+        public int name;
+        /// <summary>
+        /// The most movement points the hero holds.
+        /// </summary>
+        public int movement;
+        public Vocation vocation;
+
+        public string Name
+        {
+            get { return LanguageDB.GetContentById(name); }
+        }
     }
 
     /// <summary>
@@ -53,6 +85,10 @@ namespace Panda.TableDB
         /// The LanguageDB id of the name of the troop's default skill.
         /// </summary>
         public int defaultSkillName;
+        /// <summary>
+        /// The troop's tier, 1 and up.
+        /// </summary>
+        public int tier;
 
         public string DefaultSkillName
         {

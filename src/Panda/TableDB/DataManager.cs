@@ -27,6 +27,12 @@ namespace Panda.TableDB
             Load<MissionDB>(Folder);
             Load<SceneDB>(Folder);
             Load<SkillDB>(Folder);
+            Load<BuildingDB>(Folder);
+            Load<HeroLvDB>(Folder);
+            Load<HeroPhaseDB>(Folder);
+            Load<AvatarModelDB>(Folder);
+            Load<ItemParentDB>(Folder);
+            Load<ItemTokenDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
