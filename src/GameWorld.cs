@@ -3,11 +3,12 @@ using System.IO;
 using Panda.Packet;
 using Panda.TableDB;
 using UnityEngine;
+using XLua;
 
 /// <summary>
 /// The game's entry component, which the engine starts. Awake creates the managers, Start loads
-/// the settings and the tables from the data folder, Update ticks the frame-driven parts and
-/// dispatches the packets received.
+/// the settings and the tables from the data folder and runs the Lua script that the settings
+/// name, Update ticks the frame-driven parts and dispatches the packets received.
 /// </summary>
 public class GameWorld : MonoBehaviour
 {
@@ -15,9 +16,12 @@ public class GameWorld : MonoBehaviour
 
     private readonly List<IManager> managers = new List<IManager>();
 
+    public LuaEnv LuaEnv { get; private set; }
+
     void Awake()
     {
         Instance = this;
+        LuaEnv = new LuaEnv();
         TimerScheduler.Instance = new TimerScheduler();
         PandaTime.Instance = new PandaTime();
         ClientManager.Instance = new ClientManager();
@@ -40,6 +44,11 @@ public class GameWorld : MonoBehaviour
         DataManager.LoadTables(Path.Combine(DataPath, "tables"));
         Debug.Log(string.Format("Tables loaded: {0} tables, {1} rows", DataManager.TableCount, DataManager.RowCount));
         ActionBase.Initialize();
+        string Script = PandaConfig.Instance.ReadValue("LuaScript", string.Empty);
+        if (Script != string.Empty)
+        {
+            LuaEnv.DoString(File.ReadAllText(Path.Combine(DataPath, Script)), "@" + Script);
+        }
 
         // Without the server the game goes on, with no logic client.
         string Host = PandaConfig.Instance.ReadValue("LogicServerHost", string.Empty);
@@ -56,6 +65,7 @@ public class GameWorld : MonoBehaviour
         NetPacketHandler.Update();
         TimerScheduler.Instance.Update();
         ActionManager.Instance.Update();
+        LuaEnv.Tick();
     }
 
     void OnDestroy()
@@ -65,6 +75,7 @@ public class GameWorld : MonoBehaviour
             Manager.Destroy();
         }
         managers.Clear();
+        LuaEnv.Dispose();
     }
 
     /// <summary>
