@@ -48,11 +48,6 @@ public class GameWorld : MonoBehaviour
         DataManager.LoadTables(Path.Combine(DataPath, "tables"));
         Debug.Log(string.Format("Tables loaded: {0} tables, {1} rows", DataManager.TableCount, DataManager.RowCount));
         ActionBase.Initialize();
-        string Script = PandaConfig.Instance.ReadValue("LuaScript", string.Empty);
-        if (Script != string.Empty)
-        {
-            LuaEnv.DoString(File.ReadAllText(Path.Combine(DataPath, Script)), "@" + Script);
-        }
 
         // Without the server the game goes on, with no logic client.
         string Host = PandaConfig.Instance.ReadValue("LogicServerHost", string.Empty);
@@ -63,6 +58,11 @@ public class GameWorld : MonoBehaviour
             Debug.Log(string.Format("Connected to the logic server {0}:{1}", Host, Port));
         }
         CreateLocalPlayer(Connected);
+        string Script = PandaConfig.Instance.ReadValue("LuaScript", string.Empty);
+        if (Script != string.Empty)
+        {
+            LuaEnv.DoString(File.ReadAllText(Path.Combine(DataPath, Script)), "@" + Script);
+        }
         EnterLocalMission();
     }
 

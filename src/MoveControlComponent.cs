@@ -18,6 +18,10 @@ public class MoveControlComponent : ActorComponent, IMoveController
 
     private Dictionary<TileID, PathFinderNode> movementTiles = new Dictionary<TileID, PathFinderNode>();
     private TileID destTile = TileID.Null;
+    /// <summary>
+    /// Called once the walk under way is done (CheckMovementConfirmation).
+    /// </summary>
+    private System.Action movementDoneCallbacks;
 
     public MoveControlComponent(ActorBase Owner)
         : base(Owner)
@@ -25,6 +29,13 @@ public class MoveControlComponent : ActorComponent, IMoveController
         this.Owner = (CharacterActor)Owner;
         MovePath = new List<PathFinderNode>();
     }
+
+    public int Type => (int)ComponentType.MoveControl;
+
+    /// <summary>
+    /// Set from StopPath until the walk has stopped on its next tile.
+    /// </summary>
+    public bool bRequestStopMove { get; set; }
 
     #region IMoveController
 
@@ -108,9 +119,16 @@ public class MoveControlComponent : ActorComponent, IMoveController
         bIsMoving = false;
         bStop = false;
         Owner.IsMoving = false;
+        bRequestStopMove = false;
         MovePath.Clear();
         ClearWayPoints();
         MovementDone();
+        System.Action Callbacks = movementDoneCallbacks;
+        movementDoneCallbacks = null;
+        if (Callbacks != null)
+        {
+            Callbacks();
+        }
     }
 
     /// <summary>
@@ -299,6 +317,168 @@ public class MoveControlComponent : ActorComponent, IMoveController
     public override void UpdateComponent()
     {
         Update();
+    }
+
+    /// <summary>
+    /// Starts the component for a battle: no path, no destination, no walk.
+    /// </summary>
+    public void SetupComponent()
+    {
+        MovePath.Clear();
+        destTile = TileID.Null;
+        bIsMoving = false;
+        bStop = false;
+        bRequestStopMove = false;
+    }
+
+    /// <summary>
+    /// The tiles the owner can reach this turn, its own among them.
+    /// </summary>
+    public void GetMovmentTiles(ref List<TileBase> Result)
+    {
+        GenerateMovementTilesCache();
+        Result = movementTiles.Keys.Select(TileManager.Instance.GetTile).ToList();
+    }
+
+    /// <summary>
+    /// Range: the tiles in reach of the owner's default attack; Result: those of them that a
+    /// living rival holds.
+    /// </summary>
+    public void GetAttackTiles(ref List<TileBase> Result, ref List<TileBase> Range)
+    {
+        int Reach = Owner.GetActorComponent<SkillComponent>().DefaultSkill.DataSet.range;
+        List<TileID> InRange = TilesWhere(Tile => Tile != Owner.CurrentTile && TileID.Distance(Owner.CurrentTile, Tile) <= Reach);
+        Range = InRange.Select(TileManager.Instance.GetTile).ToList();
+        Result = Range.Where(Tile => IsOfTeam(Tile, 1 - Owner.TeamID)).ToList();
+    }
+
+    /// <summary>
+    /// The tiles of the living rivals and of the owner's living allies, the owner's own included.
+    /// </summary>
+    public void GetAllyAndRivalTiles(ref List<TileBase> Enemies, ref List<TileBase> Allies)
+    {
+        Enemies = TilesWhere(Tile => IsOfTeam(TileManager.Instance.GetTile(Tile), 1 - Owner.TeamID)).Select(TileManager.Instance.GetTile).ToList();
+        Allies = TilesWhere(Tile => IsOfTeam(TileManager.Instance.GetTile(Tile), Owner.TeamID)).Select(TileManager.Instance.GetTile).ToList();
+    }
+
+    /// <summary>
+    /// The tiles the owner can reach this turn next to a living rival.
+    /// </summary>
+    public void GetBesideEnemyTiles(ref List<TileBase> Tiles)
+    {
+        GenerateMovementTilesCache();
+        Tiles = movementTiles.Keys.Where(Tile => BattleManager.Teams[1 - Owner.TeamID].Characters.Any(Rival => !Rival.IsDead && TileID.Distance(Tile, Rival.CurrentTile) == 1))
+            .Select(TileManager.Instance.GetTile).ToList();
+    }
+
+    /// <summary>
+    /// Whether a living rival stands in reach of the owner's default attack.
+    /// </summary>
+    public bool IsEnemyInAttackRange()
+    {
+        List<TileBase> Result = null;
+        List<TileBase> Range = null;
+        GetAttackTiles(ref Result, ref Range);
+        return Result.Count > 0;
+    }
+
+    /// <summary>
+    /// Shows the path of a server reply.
+    /// </summary>
+    public void ShowPath(ref Panda.Packet.GM_Path Reply)
+    {
+        ShowPath(Reply.points.Select(Point => new TileID(Point.value1, Point.value2)).ToList());
+    }
+
+    /// <summary>
+    /// Steps from Begin to End as if no character stood on the battlefield; -1 off it.
+    /// </summary>
+    public int GetPathLengthIgnoreActor(TileID Begin, TileID End)
+    {
+        byte[,] Open = new byte[TileManager.Instance.Width, TileManager.Instance.Height];
+        for (int x = 0; x < Open.GetLength(0); ++x)
+        {
+            for (int z = 0; z < Open.GetLength(1); ++z)
+            {
+                Open[x, z] = 1;
+            }
+        }
+        List<PathFinderNode> Path = new PathFinder(Open).FindPath(Begin, End, Open.Length);
+        return Path == null ? -1 : Path.Count - 1;
+    }
+
+    /// <summary>
+    /// Stops the walk on its next tile.
+    /// </summary>
+    public void StopPath()
+    {
+        if (bIsMoving)
+        {
+            bRequestStopMove = true;
+            StopMove();
+        }
+    }
+
+    /// <summary>
+    /// Puts the owner on the tile in row R and column C that the server holds it on, when it
+    /// stands elsewhere or bMustMove says so; a walk under way ends there.
+    /// </summary>
+    public void SyncPosition(int R, int C, bool bMustMove)
+    {
+        TileID Tile = new TileID(C, R);
+        if (Tile == Owner.CurrentTile && !bMustMove)
+        {
+            return;
+        }
+        Owner.CurrentTile = Tile;
+        Owner.UpdatePositionByTileID(Tile);
+        TileManager.Instance.SetTilesItem(Owner);
+        if (bIsMoving)
+        {
+            DoneMove();
+        }
+    }
+
+    /// <summary>
+    /// The movement the path shown takes: its steps from the owner's tile.
+    /// </summary>
+    public int GetMovementRequire()
+    {
+        return MovementManager.Instance.WayPoints.Count(Tile => Tile != Owner.CurrentTile);
+    }
+
+    /// <summary>
+    /// Calls Callback once the walk under way is done, at once when the owner is not walking.
+    /// </summary>
+    public void CheckMovementConfirmation(System.Action Callback)
+    {
+        if (!bIsMoving)
+        {
+            Callback();
+            return;
+        }
+        movementDoneCallbacks += Callback;
+    }
+
+    private static bool IsOfTeam(TileBase Tile, int TeamID)
+    {
+        return Tile.ActorOnTile != null && !Tile.ActorOnTile.IsDead && Tile.ActorOnTile.TeamID == TeamID;
+    }
+
+    private static List<TileID> TilesWhere(System.Func<TileID, bool> Match)
+    {
+        List<TileID> Tiles = new List<TileID>();
+        for (int x = 0; x < TileManager.Instance.Width; ++x)
+        {
+            for (int z = 0; z < TileManager.Instance.Height; ++z)
+            {
+                if (Match(new TileID(x, z)))
+                {
+                    Tiles.Add(new TileID(x, z));
+                }
+            }
+        }
+        return Tiles;
     }
 
     private void NextStep()

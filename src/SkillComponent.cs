@@ -105,7 +105,7 @@ public class SkillBase
 /// cast and the skill playing. A cast holds a BattleManager action reference until the skill has
 /// finished. In a battle that is not local a cast is asked of the server, whose reply plays it.
 /// </summary>
-public class SkillComponent : ActorComponent
+public class SkillComponent : ActorComponent, ISnapshotRecorder
 {
     private readonly List<SkillBase> slots = new List<SkillBase>();
     private bool holdsReference;
@@ -115,12 +115,7 @@ public class SkillComponent : ActorComponent
     {
         Targets = new List<CharacterActor>();
         TargetTileID = TileID.Null;
-        CharacterDB Data = ((CharacterActor)Owner).CharacterData;
-        DefaultSkill = new SkillBase(Data.defaultSkill);
-        foreach (int SkillID in Data.skills)
-        {
-            slots.Add(new SkillBase(SkillID));
-        }
+        SetupSkills();
     }
 
     public List<CharacterActor> Targets { get; set; }
@@ -130,9 +125,80 @@ public class SkillComponent : ActorComponent
     public SkillBase DefaultSkill { get; private set; }
 
     /// <summary>
+    /// The default attack when it strikes hard; the tables give it no skill of its own.
+    /// </summary>
+    public SkillBase DefaultCriticalSkill
+    {
+        get { return DefaultSkill; }
+    }
+
+    /// <summary>
     /// The skill played last, or null before the first.
     /// </summary>
     public SkillBase CurrentSkill { get; private set; }
+
+    /// <summary>
+    /// The id of the skill played last, -1 before the first.
+    /// </summary>
+    public int LastUsedSkillID { get; set; }
+
+    /// <summary>
+    /// The default skill and the slot skills by id.
+    /// </summary>
+    public Dictionary<int, SkillBase> SkillMap { get; private set; }
+
+    /// <summary>
+    /// True from SetupSkills until Preload.
+    /// </summary>
+    public bool bNeedPreload { get; private set; }
+
+    public int Type => (int)ComponentType.Skill;
+
+    /// <summary>
+    /// Makes the skills of the owner's CharacterDB row: the default skill and the slots.
+    /// </summary>
+    public void SetupSkills()
+    {
+        CharacterDB Data = ((CharacterActor)Owner).CharacterData;
+        DefaultSkill = new SkillBase(Data.defaultSkill);
+        slots.Clear();
+        foreach (int SkillID in Data.skills)
+        {
+            slots.Add(new SkillBase(SkillID));
+        }
+        SkillMap = slots.Prepend(DefaultSkill).GroupBy(Skill => Skill.DataID).ToDictionary(Same => Same.Key, Same => Same.First());
+        LastUsedSkillID = -1;
+        bNeedPreload = true;
+    }
+
+    /// <summary>
+    /// Starts the component for a battle: fresh skills, no targets, nothing played.
+    /// </summary>
+    public void SetupComponent()
+    {
+        InitializeToSnapShotRecoveredState();
+        SetupSkills();
+    }
+
+    /// <summary>
+    /// Gives back the action reference of a skill still playing.
+    /// </summary>
+    public void DestroyComponent()
+    {
+        if (holdsReference)
+        {
+            holdsReference = false;
+            BattleManager.DecreaseActionReference();
+        }
+    }
+
+    /// <summary>
+    /// The skills' effects need no loading here: marks them loaded.
+    /// </summary>
+    public void Preload()
+    {
+        bNeedPreload = false;
+    }
 
     private CharacterActor Character
     {
@@ -195,14 +261,81 @@ public class SkillComponent : ActorComponent
     /// </summary>
     public bool CheckConditionBySlot(int Slot, bool bConditionMet)
     {
-        if (Slot >= slots.Count || slots[Slot].RemainCD > 0)
-        {
-            return false;
-        }
-        List<CharacterActor> Kept = Targets;
-        bool Met = bConditionMet || TargetsInRange(slots[Slot]).Count > 0;
-        Targets = Kept;
-        return Met;
+        return CheckCondition(GetSkillBySlot(Slot), bConditionMet);
+    }
+
+    /// <summary>
+    /// CheckConditionBySlot for the skill of that id.
+    /// </summary>
+    public bool CheckCondition(int SkillID, bool bConditionMet)
+    {
+        return CheckCondition(GetSkill(SkillID), bConditionMet);
+    }
+
+    public int GetSkillCount()
+    {
+        return slots.Count;
+    }
+
+    /// <summary>
+    /// The slot skill of that index, or null.
+    /// </summary>
+    public SkillBase GetSkillBySlot(int Slot)
+    {
+        return Slot >= 0 && Slot < slots.Count ? slots[Slot] : null;
+    }
+
+    /// <summary>
+    /// The id of the slot skill of that index, -1 for an empty slot.
+    /// </summary>
+    public int GetSkillIdBySlot(int Slot)
+    {
+        SkillBase Skill = GetSkillBySlot(Slot);
+        return Skill == null ? -1 : Skill.DataID;
+    }
+
+    /// <summary>
+    /// Rounds before the skill of that id can be cast again; 0 for a skill the owner lacks.
+    /// </summary>
+    public int GetSkillCDRound(int SkillID)
+    {
+        SkillBase Skill = GetSkill(SkillID);
+        return Skill == null ? 0 : Skill.RemainCD;
+    }
+
+    public int GetSkillCDRoundBySlot(int Slot)
+    {
+        return GetSkillCDRound(GetSkillIdBySlot(Slot));
+    }
+
+    /// <summary>
+    /// The id of a slot skill ready to cast, chosen at random; the default skill's when none is.
+    /// </summary>
+    public int GetRandomSkill()
+    {
+        List<SkillBase> Ready = slots.Where(Skill => Skill.RemainCD == 0).ToList();
+        return Ready.Count == 0 ? DefaultSkill.DataID : Ready[Random.Range(0, Ready.Count)].DataID;
+    }
+
+    public int GetTargetCount()
+    {
+        return Targets.Count;
+    }
+
+    /// <summary>
+    /// Whether a skill is playing and holds the battle's action reference.
+    /// </summary>
+    public bool IsCastingSkill()
+    {
+        return holdsReference;
+    }
+
+    /// <summary>
+    /// The owner defends instead of casting.
+    /// </summary>
+    public void Defend()
+    {
+        Character.Defend();
     }
 
     /// <summary>
@@ -220,6 +353,14 @@ public class SkillComponent : ActorComponent
     }
 
     /// <summary>
+    /// Plays the skill of that id on Targets, its hits computed here.
+    /// </summary>
+    public void PlaySkill(int SkillID)
+    {
+        PlaySkill(SkillID, null);
+    }
+
+    /// <summary>
     /// Plays the skill of that id on Targets; Results, if given, are the hp it leaves (see
     /// SkillBase.Play).
     /// </summary>
@@ -231,6 +372,7 @@ public class SkillComponent : ActorComponent
             return;
         }
         CurrentSkill = Skill;
+        LastUsedSkillID = SkillID;
         BattleManager.CurrentBattleState = BattleState.ActionInProgress;
         BattleManager.IncreaseActionReference();
         holdsReference = true;
@@ -266,6 +408,72 @@ public class SkillComponent : ActorComponent
             holdsReference = false;
             BattleManager.DecreaseActionReference();
         }
+    }
+
+    /// <summary>
+    /// A frame of the skill playing; the battle's skills take no input, so only the frame counts.
+    /// </summary>
+    public void UpdateSkill(int FrameCount, int InputType, int InputSubType)
+    {
+        UpdateComponent();
+    }
+
+    #region Encrypt/Decrypt
+
+    /// <summary>
+    /// Nothing to check: the snapshot holds the skills' whole state.
+    /// </summary>
+    public void CheckForSyncResult()
+    {
+    }
+
+    /// <summary>
+    /// No targets and nothing playing, as before a snapshot is read.
+    /// </summary>
+    public void InitializeToSnapShotRecoveredState()
+    {
+        DestroyComponent();
+        Targets = new List<CharacterActor>();
+        TargetTileID = TileID.Null;
+        CurrentSkill = null;
+    }
+
+    /// <summary>
+    /// Writes the id of the skill played last and the rounds each slot skill waits.
+    /// </summary>
+    public void Encrypt(SnapShot SnapData)
+    {
+        SnapData.WriteInt(LastUsedSkillID);
+        foreach (SkillBase Skill in slots)
+        {
+            SnapData.WriteInt(Skill.RemainCD);
+        }
+    }
+
+    /// <summary>
+    /// Reads what Encrypt wrote.
+    /// </summary>
+    public void Decrypt(SnapShot SnapData)
+    {
+        LastUsedSkillID = SnapData.ReadInt();
+        foreach (SkillBase Skill in slots)
+        {
+            Skill.RemainCD = SnapData.ReadInt();
+        }
+    }
+
+    #endregion
+
+    private bool CheckCondition(SkillBase Skill, bool bConditionMet)
+    {
+        if (Skill == null || Skill.RemainCD > 0)
+        {
+            return false;
+        }
+        List<CharacterActor> Kept = Targets;
+        bool Met = bConditionMet || TargetsInRange(Skill).Count > 0;
+        Targets = Kept;
+        return Met;
     }
 
     private bool Cast(SkillBase Skill)

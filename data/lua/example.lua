@@ -7,3 +7,16 @@ print("BuildingType.MarketPlace", CS.BuildingType.MarketPlace)
 print("FxType from 'Damage'", CS.FxType.__CastFrom("Damage"))
 print("same value, same object:", Vocation.__CastFrom("Archer") == Vocation.Archer)
 print("bad name:", pcall(Vocation.__CastFrom, "Nobody"))
+
+-- The local player (GameWorld.localPlayer) from the start.
+local player = CS.GameWorld.localPlayer
+print("player level", player.Level)
+player.Level = player.Level + 1
+print("player level set", player.Level)
+print("hero 11", player:GetHeroInfoByDBID(11))
+print("items of 5001", CS.GameWorld.Inventory:GetItemCountByDataID(5001))
+player:RequestPlayerRename("LuaPlayer")
+player:RequestDeclarationByHttpGet("get_manifesto?type=1&keys=all&dbid=0",
+    function(text) print("declarations", text) end,
+    function() print("declarations: no answer") end)
+print("bad argument:", pcall(player.SearchElements, player, "far", 1, 1, 1))

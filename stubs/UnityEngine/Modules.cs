@@ -1,4 +1,4 @@
-// Stand-in for the namespaces of Unity's UI and AI modules and of DOTween: the game imports them and calls none of their classes yet.
+// Stand-in for the namespaces of Unity's UI, AI and event system modules and of DOTween: the game imports them and calls none of their classes yet.
 namespace UnityEngine.UI
 {
     internal static class Module
@@ -7,6 +7,13 @@ namespace UnityEngine.UI
 }
 
 namespace UnityEngine.AI
+{
+    internal static class Module
+    {
+    }
+}
+
+namespace UnityEngine.EventSystems
 {
     internal static class Module
     {

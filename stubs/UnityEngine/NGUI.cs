@@ -1,6 +1,10 @@
 // Stand-in for NGUI: widgets, buttons, tweens and the click listener as plain data on GameObjects; nothing is drawn.
 using UnityEngine;
 
+public class UIAtlas : MonoBehaviour
+{
+}
+
 public class UIWidget : MonoBehaviour
 {
     public Color color = Color.white;

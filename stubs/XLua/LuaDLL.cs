@@ -117,6 +117,12 @@ namespace XLua.LuaDLL
         public static extern void lua_pushboolean(IntPtr L, bool Value);
 
         [DllImport(LIBNAME, CallingConvention = CallingConvention.Cdecl)]
+        public static extern void lua_pushinteger(IntPtr L, long Value);
+
+        [DllImport(LIBNAME, CallingConvention = CallingConvention.Cdecl)]
+        public static extern void lua_pushnumber(IntPtr L, double Value);
+
+        [DllImport(LIBNAME, CallingConvention = CallingConvention.Cdecl)]
         static extern IntPtr lua_pushlstring(IntPtr L, byte[] Value, UIntPtr Length);
 
         [DllImport(LIBNAME, CallingConvention = CallingConvention.Cdecl)]
@@ -198,9 +204,45 @@ namespace XLua.LuaDLL
         /// <summary>
         /// The integer at Index; 0 when the value has no exact integer.
         /// </summary>
-        public static long xlua_tointeger(IntPtr L, int Index)
+        public static long lua_toint64(IntPtr L, int Index)
         {
             return lua_tointegerx(L, Index, IntPtr.Zero);
+        }
+
+        /// <summary>
+        /// The integer at Index cut to 32 bits, as xLua's C helper returns it.
+        /// </summary>
+        public static int xlua_tointeger(IntPtr L, int Index)
+        {
+            return (int)lua_toint64(L, Index);
+        }
+
+        public static uint xlua_touint(IntPtr L, int Index)
+        {
+            return (uint)lua_toint64(L, Index);
+        }
+
+        public static void xlua_pushinteger(IntPtr L, int Value)
+        {
+            lua_pushinteger(L, Value);
+        }
+
+        public static void xlua_pushuint(IntPtr L, uint Value)
+        {
+            lua_pushinteger(L, Value);
+        }
+
+        public static ulong lua_touint64(IntPtr L, int Index)
+        {
+            return (ulong)lua_toint64(L, Index);
+        }
+
+        /// <summary>
+        /// Pushes Value as a Lua integer; values past long.MaxValue come out negative.
+        /// </summary>
+        public static void lua_pushuint64(IntPtr L, ulong Value)
+        {
+            lua_pushinteger(L, (long)Value);
         }
 
         public static bool xlua_is_eq_str(IntPtr L, int Index, string Value)
@@ -209,9 +251,19 @@ namespace XLua.LuaDLL
         }
 
         /// <summary>
-        /// Pushes the message handler that LuaEnv keeps under Reference, for lua_pcall.
+        /// Pushes the message handler that LuaEnv keeps under Reference, for lua_pcall, and
+        /// returns its stack index.
         /// </summary>
-        public static void load_error_func(IntPtr L, int Reference)
+        public static int load_error_func(IntPtr L, int Reference)
+        {
+            lua_rawgeti(L, LUA_REGISTRYINDEX, Reference);
+            return lua_gettop(L);
+        }
+
+        /// <summary>
+        /// Pushes the value that luaL_ref keeps under Reference.
+        /// </summary>
+        public static void lua_getref(IntPtr L, int Reference)
         {
             lua_rawgeti(L, LUA_REGISTRYINDEX, Reference);
         }

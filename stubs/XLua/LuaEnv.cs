@@ -63,7 +63,44 @@ function helpers.set_cs_table(name, class)
         end
         space = rawget(space, part)
     end
-    rawset(space, string.match(name, '[^.]+$'), class)
+    local key = string.match(name, '[^.]+$')
+    for nested, value in pairs(rawget(space, key) or {}) do
+        if nested ~= '.fqn' then
+            rawset(class, nested, value)
+        end
+    end
+    rawset(space, key, class)
+end
+function helpers.set_accessors(meta, methods, getters, setters, class_name)
+    local function call(accessor, self, ...)
+        if class_name then
+            return accessor(...)
+        end
+        return accessor(self, ...)
+    end
+    if class_name then
+        meta, methods = methods, nil
+    end
+    function meta.__index(self, key)
+        local method = methods and methods[key]
+        if method ~= nil then
+            return method
+        end
+        local getter = getters and getters[key]
+        if getter then
+            return call(getter, self)
+        end
+        if class_name and import_type(class_name .. '.' .. key) then
+            return rawget(self, key)
+        end
+    end
+    function meta.__newindex(self, key, value)
+        local setter = setters and setters[key]
+        if not setter then
+            error('cannot set ' .. tostring(key) .. ', no such field', 2)
+        end
+        call(setter, self, value)
+    end
 end
 return helpers, debug.traceback
 ";
@@ -73,6 +110,12 @@ return helpers, debug.traceback
         /// </summary>
         internal readonly object luaEnvLock = new object();
         internal IntPtr L;
+
+        internal IntPtr rawL
+        {
+            get { return L; }
+        }
+
         internal ObjectTranslator translator;
         /// <summary>
         /// Registry reference of the message handler (debug.traceback) for lua_pcall.
@@ -83,7 +126,7 @@ return helpers, debug.traceback
         {
             L = LuaAPI.luaL_newstate();
             LuaAPI.luaL_openlibs(L);
-            translator = new ObjectTranslator(L);
+            translator = new ObjectTranslator(this, L);
             ObjectTranslatorPool.Instance.Add(L, translator);
             LuaAPI.luaL_loadbuffer(L, StartChunk, "xlua");
             translator.PushGuardedFunction(L, ObjectTranslator.ImportType);

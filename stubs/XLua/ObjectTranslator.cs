@@ -1,6 +1,7 @@
 // Stand-in for the xLua runtime: ObjectTranslator and ObjectTranslatorPool, which move C# values and functions into one Lua state and back.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using XLua.LuaDLL;
@@ -9,33 +10,48 @@ using LuaAPI = XLua.LuaDLL.Lua;
 namespace XLua
 {
     /// <summary>
-    /// Moves C# values and functions into one Lua state and back. A C# object goes to Lua as a
-    /// userdata that holds its index in this translator's object list and has its type's metatable;
-    /// an enum value keeps one userdata that every push of it reuses, so == compares the values.
+    /// Moves C# values and functions into one Lua state and back. Booleans, numbers and strings
+    /// go as Lua values; another C# object goes as a userdata that holds its index in this
+    /// translator's object list and has its type's metatable (its wrap's methods and fields, or
+    /// none). An object keeps one userdata while Lua holds it (an enum value one per value), so ==
+    /// compares them; when Lua collects it, the object's slot is freed.
     /// </summary>
     public partial class ObjectTranslator
     {
         private readonly List<object> objects = new List<object>();
+        private readonly Stack<int> freeIndexes = new Stack<int>();
         private readonly Dictionary<object, int> enumMap = new Dictionary<object, int>();
+        private readonly Dictionary<object, int> reverseMap = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
         private readonly Dictionary<Type, int> typeMetaRefs = new Dictionary<Type, int>();
         /// <summary>
         /// The delegates whose function pointers Lua holds, kept from the garbage collector.
         /// </summary>
         private readonly List<lua_CSFunction> functions = new List<lua_CSFunction>();
+        /// <summary>
+        /// Registry reference of the table of userdata by object index, with weak values.
+        /// </summary>
         private readonly int cacheRef;
+        private readonly LuaEnv luaEnv;
         /// <summary>
         /// Registry reference of the table of Lua helpers that LuaEnv's start chunk returns.
         /// </summary>
         internal int helpersRef;
 
-        public ObjectTranslator(IntPtr L)
+        public ObjectTranslator(LuaEnv LuaEnv, IntPtr L)
         {
+            luaEnv = LuaEnv;
             LuaAPI.lua_createtable(L, 0, 0);
+            LuaAPI.lua_createtable(L, 0, 1);
+            LuaAPI.lua_pushstring(L, "__mode");
+            LuaAPI.lua_pushstring(L, "v");
+            LuaAPI.lua_rawset(L, -3);
+            LuaAPI.lua_setmetatable(L, -2);
             cacheRef = LuaAPI.luaL_ref(L, LuaAPI.LUA_REGISTRYINDEX);
         }
 
         /// <summary>
-        /// Pushes an enum value as its userdata, null as nil. The type's wrap must be registered.
+        /// Pushes Value: null as nil, a boolean, number or string as its Lua value, another object
+        /// as its userdata.
         /// </summary>
         public void PushAny(IntPtr L, object Value)
         {
@@ -44,37 +60,128 @@ namespace XLua
                 LuaAPI.lua_pushnil(L);
                 return;
             }
+            switch (Value.GetType().IsEnum ? TypeCode.Object : Type.GetTypeCode(Value.GetType()))
+            {
+                case TypeCode.Boolean:
+                    LuaAPI.lua_pushboolean(L, (bool)Value);
+                    return;
+                case TypeCode.String:
+                    LuaAPI.lua_pushstring(L, (string)Value);
+                    return;
+                case TypeCode.Single:
+                case TypeCode.Double:
+                case TypeCode.Decimal:
+                    LuaAPI.lua_pushnumber(L, Convert.ToDouble(Value));
+                    return;
+                case TypeCode.Object:
+                case TypeCode.DateTime:
+                    PushObject(L, Value);
+                    return;
+                default:
+                    LuaAPI.lua_pushinteger(L, Value is ulong ? (long)(ulong)Value : Convert.ToInt64(Value));
+                    return;
+            }
+        }
+
+        public void Push(IntPtr L, object Value)
+        {
+            PushAny(L, Value);
+        }
+
+        public void PushByType<T>(IntPtr L, T Value)
+        {
+            PushAny(L, Value);
+        }
+
+        private void PushObject(IntPtr L, object Value)
+        {
+            Dictionary<object, int> Map = Value.GetType().IsEnum ? enumMap : reverseMap;
             int Index;
-            if (!enumMap.TryGetValue(Value, out Index))
+            LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, cacheRef);
+            if (Map.TryGetValue(Value, out Index))
+            {
+                if (LuaAPI.lua_rawgeti(L, -1, Index) != LuaTypes.LUA_TNIL)
+                {
+                    LuaAPI.lua_remove(L, -2);
+                    return;
+                }
+                LuaAPI.lua_settop(L, -2);
+            }
+            if (freeIndexes.Count > 0)
+            {
+                Index = freeIndexes.Pop();
+                objects[Index] = Value;
+            }
+            else
             {
                 Index = objects.Count;
                 objects.Add(Value);
-                enumMap.Add(Value, Index);
             }
-            LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, cacheRef);
-            if (LuaAPI.lua_rawgeti(L, -1, Index) == LuaTypes.LUA_TNIL)
-            {
-                LuaAPI.lua_settop(L, -2);
-                Marshal.WriteInt32(LuaAPI.lua_newuserdata(L, (UIntPtr)sizeof(int)), Index);
-                LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, typeMetaRefs[Value.GetType()]);
-                LuaAPI.lua_setmetatable(L, -2);
-                LuaAPI.lua_pushvalue(L, -1);
-                LuaAPI.lua_rawseti(L, -3, Index);
-            }
+            Map[Value] = Index;
+            Marshal.WriteInt32(LuaAPI.lua_newuserdata(L, (UIntPtr)sizeof(int)), Index);
+            LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, TypeMetatable(L, Value.GetType()));
+            LuaAPI.lua_setmetatable(L, -2);
+            LuaAPI.lua_pushvalue(L, -1);
+            LuaAPI.lua_rawseti(L, -3, Index);
             LuaAPI.lua_remove(L, -2);
         }
 
         /// <summary>
-        /// The C# object of the translator's userdata at Index.
+        /// The registry reference of the metatable for Type's userdata: that of the type's wrap or
+        /// the nearest base type's (registered on first use), else one without fields.
+        /// </summary>
+        private int TypeMetatable(IntPtr L, Type Type)
+        {
+            int Reference;
+            for (Type Each = Type; Each != null; Each = Each.BaseType)
+            {
+                if (typeMetaRefs.TryGetValue(Each, out Reference) || (RegisterWrap(L, Each) && typeMetaRefs.TryGetValue(Each, out Reference)))
+                {
+                    typeMetaRefs[Type] = Reference;
+                    return Reference;
+                }
+            }
+            NewTypeMetatable(L, Type, 0);
+            LuaAPI.lua_settop(L, -2);
+            return typeMetaRefs[Type];
+        }
+
+        /// <summary>
+        /// Frees the object slot of the userdata at index 1 (its __gc), unless a newer userdata
+        /// of the same object has taken over.
+        /// </summary>
+        private int Collect(IntPtr L)
+        {
+            int Index = Marshal.ReadInt32(LuaAPI.lua_touserdata(L, 1));
+            object Value = objects[Index];
+            Dictionary<object, int> Map = Value.GetType().IsEnum ? enumMap : reverseMap;
+            int Current;
+            if (Map.TryGetValue(Value, out Current) && Current == Index)
+            {
+                Map.Remove(Value);
+            }
+            objects[Index] = null;
+            freeIndexes.Push(Index);
+            return 0;
+        }
+
+        /// <summary>
+        /// The C# object of the translator's userdata at Index; null for another Lua value.
         /// </summary>
         public object FastGetCSObj(IntPtr L, int Index)
         {
+            if (LuaAPI.lua_type(L, Index) != LuaTypes.LUA_TUSERDATA)
+            {
+                return null;
+            }
             return objects[Marshal.ReadInt32(LuaAPI.lua_touserdata(L, Index))];
         }
 
         /// <summary>
-        /// The Lua value at Index as C#: nil null, a boolean bool, an integer long, another number
-        /// double, a string string, a translator's userdata its object; other values null.
+        /// The Lua value at Index as C#: nil null, a boolean bool, a number Type's number or enum
+        /// value (else long for an integer, double for another number), a string string, a
+        /// translator's userdata its object, a function a DelegateBridge (a delegate of Type when
+        /// Type is one); other values null.
         /// </summary>
         public object GetObject(IntPtr L, int Index, Type Type)
         {
@@ -83,18 +190,47 @@ namespace XLua
                 case LuaTypes.LUA_TBOOLEAN:
                     return LuaAPI.lua_toboolean(L, Index);
                 case LuaTypes.LUA_TNUMBER:
-                    if (LuaAPI.lua_isinteger(L, Index) != 0)
+                    object Number = LuaAPI.lua_isinteger(L, Index) != 0 ? (object)LuaAPI.lua_toint64(L, Index) : LuaAPI.lua_tonumber(L, Index);
+                    if (Type.IsEnum)
                     {
-                        return LuaAPI.xlua_tointeger(L, Index);
+                        return Enum.ToObject(Type, LuaAPI.lua_toint64(L, Index));
                     }
-                    return LuaAPI.lua_tonumber(L, Index);
+                    return Type.IsPrimitive && Type != typeof(bool) ? Convert.ChangeType(Number, Type) : Number;
                 case LuaTypes.LUA_TSTRING:
                     return LuaAPI.lua_tostring(L, Index);
                 case LuaTypes.LUA_TUSERDATA:
                     return FastGetCSObj(L, Index);
+                case LuaTypes.LUA_TFUNCTION:
+                    LuaAPI.lua_pushvalue(L, Index);
+                    DelegateBridge Bridge = new DelegateBridge(LuaAPI.luaL_ref(L, LuaAPI.LUA_REGISTRYINDEX), luaEnv);
+                    return typeof(Delegate).IsAssignableFrom(Type) ? (object)Bridge.GetDelegateByType(Type) : Bridge;
                 default:
                     return null;
             }
+        }
+
+        public void Get<T>(IntPtr L, int Index, out T Value)
+        {
+            Value = (T)GetObject(L, Index, typeof(T));
+        }
+
+        public T GetDelegate<T>(IntPtr L, int Index) where T : class
+        {
+            return (T)GetObject(L, Index, typeof(T));
+        }
+
+        /// <summary>
+        /// Whether the Lua value at Index converts to T: nil to a class, a function to a delegate,
+        /// another value when GetObject gives a T.
+        /// </summary>
+        public bool Assignable<T>(IntPtr L, int Index)
+        {
+            if (LuaAPI.lua_type(L, Index) == LuaTypes.LUA_TFUNCTION)
+            {
+                return typeof(T) == typeof(object) || typeof(Delegate).IsAssignableFrom(typeof(T));
+            }
+            object Value = GetObject(L, Index, typeof(T));
+            return Value == null ? !typeof(T).IsValueType : Value is T;
         }
 
         /// <summary>
@@ -102,9 +238,12 @@ namespace XLua
         /// </summary>
         internal void NewTypeMetatable(IntPtr L, Type Type, int MetaCount)
         {
-            LuaAPI.lua_createtable(L, 0, MetaCount + 1);
+            LuaAPI.lua_createtable(L, 0, MetaCount + 2);
             LuaAPI.lua_pushstring(L, "__tostring");
             PushHelper(L, "object_tostring");
+            LuaAPI.lua_rawset(L, -3);
+            LuaAPI.lua_pushstring(L, "__gc");
+            PushGuardedFunction(L, Collect);
             LuaAPI.lua_rawset(L, -3);
             LuaAPI.lua_pushvalue(L, -1);
             typeMetaRefs[Type] = LuaAPI.luaL_ref(L, LuaAPI.LUA_REGISTRYINDEX);
@@ -157,22 +296,35 @@ namespace XLua
         }
 
         /// <summary>
-        /// Lua's import_type(name): registers the wrap of the type so named (xLua's wrap name: the
-        /// type's full name without dots and plus signs, then "Wrap") and tells whether there was
-        /// one.
+        /// Lua's import_type(name): registers the wrap of the type so named (a nested type's name
+        /// with dots too) and tells whether there was one.
         /// </summary>
         [MonoPInvokeCallback(typeof(lua_CSFunction))]
         internal static int ImportType(IntPtr L)
         {
-            Assembly Game = typeof(ObjectTranslator).Assembly;
-            Type Type = Game.GetType(LuaAPI.lua_tostring(L, 1));
-            Type Wrap = Type == null ? null : Game.GetType("XLua.CSObjectWrap." + Type.FullName.Replace(".", "").Replace("+", "") + "Wrap");
+            string Name = LuaAPI.lua_tostring(L, 1);
+            Type Type = null;
+            for (int Dot = Name.Length; Type == null && Dot > 0; Dot = Name.LastIndexOf('.', Dot - 1))
+            {
+                Name = Dot < Name.Length ? Name.Remove(Dot, 1).Insert(Dot, "+") : Name;
+                Type = AppDomain.CurrentDomain.GetAssemblies().Select(Assembly => Assembly.GetType(Name)).FirstOrDefault(Found => Found != null);
+            }
+            LuaAPI.lua_pushboolean(L, Type != null && ObjectTranslatorPool.Instance.Find(L).RegisterWrap(L, Type));
+            return 1;
+        }
+
+        /// <summary>
+        /// Registers Type's wrap (xLua's name: the type's full name without dots and plus signs,
+        /// then "Wrap", in XLua.CSObjectWrap) and tells whether there is one.
+        /// </summary>
+        private bool RegisterWrap(IntPtr L, Type Type)
+        {
+            Type Wrap = typeof(ObjectTranslator).Assembly.GetType("XLua.CSObjectWrap." + Type.FullName.Replace(".", "").Replace("+", "") + "Wrap");
             if (Wrap != null)
             {
                 Wrap.GetMethod("__Register").Invoke(null, new object[] { L });
             }
-            LuaAPI.lua_pushboolean(L, Wrap != null);
-            return 1;
+            return Wrap != null;
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the xLua runtime: the Push methods that xLua generates for the enums the wraps push.
+// Stand-in for the xLua runtime: the Push methods that xLua generates for the enums and structs the wraps push.
 using System;
 
 namespace XLua
@@ -45,10 +45,12 @@ namespace XLua
         public void PushMailType(IntPtr L, MailType Value) => PushAny(L, Value);
         public void PushMessageFlag(IntPtr L, MessageFlag Value) => PushAny(L, Value);
         public void PushMiracleState(IntPtr L, MiracleState Value) => PushAny(L, Value);
+        public void PushMonthCardDialogMonthCardType(IntPtr L, MonthCardDialog.MonthCardType Value) => PushAny(L, Value);
         public void PushMissionType(IntPtr L, MissionType Value) => PushAny(L, Value);
         public void PushMotionActionType(IntPtr L, MotionActionType Value) => PushAny(L, Value);
         public void PushMotionType(IntPtr L, MotionType Value) => PushAny(L, Value);
         public void PushMoveType(IntPtr L, MoveType Value) => PushAny(L, Value);
+        public void PushPoint2D(IntPtr L, Point2D Value) => PushAny(L, Value);
         public void PushPredicateWidgetType(IntPtr L, PredicateWidgetType Value) => PushAny(L, Value);
         public void PushPropertyType(IntPtr L, PropertyType Value) => PushAny(L, Value);
         public void PushSceneType(IntPtr L, SceneType Value) => PushAny(L, Value);
@@ -66,10 +68,12 @@ namespace XLua
         public void PushTechnologyType(IntPtr L, TechnologyType Value) => PushAny(L, Value);
         public void PushTileStatusType(IntPtr L, TileStatusType Value) => PushAny(L, Value);
         public void PushTileType(IntPtr L, TileType Value) => PushAny(L, Value);
+        public void PushTileID(IntPtr L, TileID Value) => PushAny(L, Value);
         public void PushTipPositionType(IntPtr L, TipPositionType Value) => PushAny(L, Value);
         public void PushTreasureType(IntPtr L, TreasureType Value) => PushAny(L, Value);
         public void PushTroopOperationType(IntPtr L, TroopOperationType Value) => PushAny(L, Value);
         public void PushTroopState(IntPtr L, TroopState Value) => PushAny(L, Value);
+        public void PushUnityEngineVector2(IntPtr L, UnityEngine.Vector2 Value) => PushAny(L, Value);
         public void PushVipState(IntPtr L, VipState Value) => PushAny(L, Value);
         public void PushVocation(IntPtr L, Vocation Value) => PushAny(L, Value);
         public void PushWorldSearchType(IntPtr L, WorldSearchType Value) => PushAny(L, Value);
