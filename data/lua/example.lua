@@ -1,4 +1,5 @@
--- Run at the start (settings.json "LuaScript"): reads enums by name and casts them with __CastFrom.
+-- Run at the start (settings.json "LuaScript"): reads enums by name and casts them with __CastFrom,
+-- then uses the local player: its fields, a query, a request and Lua callbacks.
 local Vocation = CS.Vocation
 print("Vocation.Archer", Vocation.Archer)
 print("Vocation from 2", Vocation.__CastFrom(2))
@@ -14,7 +15,7 @@ print("player level", player.Level)
 player.Level = player.Level + 1
 print("player level set", player.Level)
 print("hero 11", player:GetHeroInfoByDBID(11))
-print("items of 5001", CS.GameWorld.Inventory:GetItemCountByDataID(5001))
+print("items of 5001", CS.GameWorld.Inventory:GetItemCountByDataID(CS.BagType.All, 5001))
 player:RequestPlayerRename("LuaPlayer")
 player:RequestDeclarationByHttpGet("get_manifesto?type=1&keys=all&dbid=0",
     function(text) print("declarations", text) end,

@@ -24,7 +24,7 @@ namespace Game.Tests
         /// <summary>
         /// Hands a packet from the server to the handlers, as a frame does.
         /// </summary>
-        private static void Receive(NetPacketType Type, object Packet)
+        internal static void Receive(NetPacketType Type, object Packet)
         {
             byte[] Frame = GameClient.MakeFrame(Type, Packet);
             NetPacketHandler.Enqueue(new NetPacket(Type, new ArraySegment<byte>(Frame, GameClient.HeaderSize, Frame.Length - GameClient.HeaderSize).ToArray()));
@@ -36,7 +36,7 @@ namespace Game.Tests
             return new S2C_PlayerHeroInfo { dbid = Dbid, dataId = DataId, level = Level, phase = Phase, actionFlag = (uint)State, movement = Movement, movementTime = PandaTime.Instance.GetSecond() };
         }
 
-        private static T Read<T>(NetworkStream Server, NetPacketType Expected)
+        internal static T Read<T>(NetworkStream Server, NetPacketType Expected)
         {
             byte[] Header = new byte[GameClient.HeaderSize];
             Server.ReadExactly(Header, 0, Header.Length);
