@@ -126,16 +126,17 @@ public class AssetLoader : IAssetLoader
     {
         GameObject Result = Node.Contains("prefab") ? (GameObject)LoadResourceInstance((string)Node["prefab"]) : new GameObject(string.Empty);
         Result.name = (string)Node["name"];
+        JsonData Children = Node.Contains("children") ? Node["children"] : null;
+        for (int i = 0; Children != null && i < Children.Count; ++i)
+        {
+            Build(Children[i]).transform.SetParent(Result.transform);
+        }
+        // After the children, so that a component's Awake finds them, as in the engine.
         JsonData Components = Node.Contains("components") ? Node["components"] : null;
         for (int i = 0; Components != null && i < Components.Count; ++i)
         {
             string TypeName = (string)Components[i];
             Result.AddComponent(Type.GetType("UnityEngine." + TypeName + ", UnityEngine") ?? typeof(GameObject).Assembly.GetType(TypeName) ?? typeof(AssetLoader).Assembly.GetType(TypeName));
-        }
-        JsonData Children = Node.Contains("children") ? Node["children"] : null;
-        for (int i = 0; Children != null && i < Children.Count; ++i)
-        {
-            Build(Children[i]).transform.SetParent(Result.transform);
         }
         if (Node.Contains("active"))
         {

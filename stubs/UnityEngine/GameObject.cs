@@ -111,6 +111,37 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// A copy of this tree under Parent, as the engine instantiates it: names, active flags,
+        /// positions and components with their public fields; Awake runs once the copy is whole.
+        /// </summary>
+        internal GameObject Clone(Transform Parent)
+        {
+            GameObject Copy = new GameObject(name);
+            Copy.active = active;
+            Copy.transform.SetParent(Parent);
+            Copy.transform.localPosition = transform.localPosition;
+            foreach (Component Comp in components)
+            {
+                if (Comp is Transform)
+                {
+                    continue;
+                }
+                Component CompCopy = (Component)System.Activator.CreateInstance(Comp.GetType());
+                foreach (FieldInfo Field in Comp.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+                {
+                    Field.SetValue(CompCopy, Field.GetValue(Comp));
+                }
+                Copy.Attach(CompCopy);
+            }
+            for (int i = 0; i < transform.childCount; ++i)
+            {
+                transform.GetChild(i).gameObject.Clone(Copy.transform);
+            }
+            Copy.SendMessage("Awake");
+            return Copy;
+        }
+
         internal override void OnDestroyed()
         {
             foreach (Component Comp in components)

@@ -16,6 +16,53 @@ public class UISprite : UIWidget
     public string spriteName = string.Empty;
 }
 
+/// <summary>
+/// A sprite of the icon atlases; spriteName names the icon.
+/// </summary>
+public class UISprite_Icon : UISprite
+{
+}
+
+/// <summary>
+/// A bar filled to value, from 0 to 1.
+/// </summary>
+public class UISlider : UIWidget
+{
+    public float value;
+}
+
+/// <summary>
+/// Lays its active children out in a row, cellWidth apart, in the order they were added.
+/// </summary>
+public class UIGrid : MonoBehaviour
+{
+    public float cellWidth = 200f;
+
+    public void Reposition()
+    {
+        int Column = 0;
+        for (int i = 0; i < transform.childCount; ++i)
+        {
+            Transform Child = transform.GetChild(i);
+            if (Child.gameObject.activeSelf)
+            {
+                Child.localPosition = new Vector3(Column++ * cellWidth, 0f, 0f);
+            }
+        }
+    }
+}
+
+public static class NGUITools
+{
+    /// <summary>
+    /// A copy of Prefab's tree made a child of Parent (Object.Instantiate).
+    /// </summary>
+    public static GameObject AddChild(GameObject Parent, GameObject Prefab)
+    {
+        return Prefab.Clone(Parent.transform);
+    }
+}
+
 public class UIButtonColor : MonoBehaviour
 {
     public Color defaultColor = Color.white;

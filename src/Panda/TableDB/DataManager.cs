@@ -33,6 +33,9 @@ namespace Panda.TableDB
             Load<AvatarModelDB>(Folder);
             Load<ItemParentDB>(Folder);
             Load<ItemTokenDB>(Folder);
+            Load<SevenDaysDB>(Folder);
+            Load<SevenDaysShopDB>(Folder);
+            Load<SevenDaysCategoryDB>(Folder);
         }
 
         private static void Load<T>(string Folder)
