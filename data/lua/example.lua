@@ -21,3 +21,10 @@ player:RequestDeclarationByHttpGet("get_manifesto?type=1&keys=all&dbid=0",
     function(text) print("declarations", text) end,
     function() print("declarations: no answer") end)
 print("bad argument:", pcall(player.SearchElements, player, "far", 1, 1, 1))
+
+-- A day of the SevenDays table, and an emoji label's text set from Lua.
+local day = CS.Panda.TableDB.SevenDaysDB.GetServerDayDB(1)
+print("seven days, day 1:", #day, day[0].Name, day[0].progress)
+local label = CS.UIEmojiLabel()
+label:SetText("Day one\nwell done")
+print("emoji label lines and width", CS.UIEmojiLabel.MaxCoordY, CS.UIEmojiLabel.MaxCoordX)

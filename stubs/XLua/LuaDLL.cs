@@ -245,6 +245,11 @@ namespace XLua.LuaDLL
             lua_pushinteger(L, (long)Value);
         }
 
+        public static bool lua_isnil(IntPtr L, int Index)
+        {
+            return lua_type(L, Index) == LuaTypes.LUA_TNIL;
+        }
+
         public static bool xlua_is_eq_str(IntPtr L, int Index, string Value)
         {
             return lua_type(L, Index) == LuaTypes.LUA_TSTRING && lua_tostring(L, Index) == Value;

@@ -141,9 +141,40 @@ namespace XLua
                     return Reference;
                 }
             }
-            NewTypeMetatable(L, Type, 0);
+            NewTypeMetatable(L, Type, 2);
+            if (typeof(System.Collections.IList).IsAssignableFrom(Type))
+            {
+                LuaAPI.lua_pushstring(L, "__index");
+                PushCSFunction(L, ListItem);
+                LuaAPI.lua_rawset(L, -3);
+                LuaAPI.lua_pushstring(L, "__len");
+                PushCSFunction(L, ListCount);
+                LuaAPI.lua_rawset(L, -3);
+            }
             LuaAPI.lua_settop(L, -2);
             return typeMetaRefs[Type];
+        }
+
+        /// <summary>
+        /// A list without a wrap reads as in xLua's list wraps: list[i] counts from 0, and an
+        /// index past the end is an error.
+        /// </summary>
+        private int ListItem(IntPtr L)
+        {
+            System.Collections.IList List = (System.Collections.IList)FastGetCSObj(L, 1);
+            int Index = LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER ? LuaAPI.xlua_tointeger(L, 2) : -1;
+            if (Index < 0 || Index >= List.Count)
+            {
+                return LuaAPI.luaL_error(L, "index " + LuaAPI.lua_tostring(L, 2) + " out of the list");
+            }
+            PushAny(L, List[Index]);
+            return 1;
+        }
+
+        private int ListCount(IntPtr L)
+        {
+            LuaAPI.lua_pushinteger(L, ((System.Collections.IList)FastGetCSObj(L, 1)).Count);
+            return 1;
         }
 
         /// <summary>

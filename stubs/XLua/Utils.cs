@@ -46,7 +46,7 @@ namespace XLua
             LuaAPI.lua_createtable(L, 0, ClassFieldCount);
             int Class = LuaAPI.lua_gettop(L);
             ObjectTranslatorPool.Instance.Find(L).PushHelper(L, "set_cs_table");
-            LuaAPI.lua_pushstring(L, Type.FullName);
+            LuaAPI.lua_pushstring(L, Type.FullName.Replace('+', '.'));
             LuaAPI.lua_pushvalue(L, Class);
             LuaAPI.lua_pcall(L, 2, 0, 0);
             LuaAPI.lua_createtable(L, 0, 0);

@@ -74,6 +74,7 @@ namespace XLua
         public void PushTroopOperationType(IntPtr L, TroopOperationType Value) => PushAny(L, Value);
         public void PushTroopState(IntPtr L, TroopState Value) => PushAny(L, Value);
         public void PushUnityEngineVector2(IntPtr L, UnityEngine.Vector2 Value) => PushAny(L, Value);
+        public void PushUnityEngineVector4(IntPtr L, UnityEngine.Vector4 Value) => PushAny(L, Value);
         public void PushVipState(IntPtr L, VipState Value) => PushAny(L, Value);
         public void PushVocation(IntPtr L, Vocation Value) => PushAny(L, Value);
         public void PushWorldSearchType(IntPtr L, WorldSearchType Value) => PushAny(L, Value);

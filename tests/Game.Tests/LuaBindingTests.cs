@@ -36,7 +36,7 @@ namespace Game.Tests
         /// Runs the Lua function that Source makes in GameWorld's LuaEnv with Args, through an
         /// InvokeSession, and returns its first Count results.
         /// </summary>
-        private static object[] Call(string Source, int Count, params object[] Args)
+        internal static object[] Call(string Source, int Count, params object[] Args)
         {
             DelegateBridge Function = (DelegateBridge)GameWorld.Instance.LuaEnv.DoString("return " + Source)[0];
             Function.InvokeSessionStart();

@@ -1,6 +1,8 @@
 using System;
 using UnityEngine;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 namespace XLua.CSObjectWrap
 {
     /// <summary>
@@ -19,7 +21,7 @@ namespace XLua.CSObjectWrap
 				// The count includes slot 1, which the constructor never reads, so the Transform
 				// is the only argument, in slot 2. Any other count, or a slot 2 value not
 				// assignable to Transform, falls through to the invalid-arguments error below.
-				if (LuaDLL.lua_gettop(L) == 2 && translator.Assignable<UnityEngine.Transform>(L, 2)){
+				if (LuaAPI.lua_gettop(L) == 2 && translator.Assignable<UnityEngine.Transform>(L, 2)){
 					UnityEngine.Transform _transform = (UnityEngine.Transform)translator.GetObject(L, 2, typeof(UnityEngine.Transform));
 				
 					PVPAttackResultBase.ResourceItem gen_ret = new PVPAttackResultBase.ResourceItem(_transform);
@@ -30,9 +32,9 @@ namespace XLua.CSObjectWrap
 			} catch(System.Exception gen_e) {
 				// Concatenating the exception calls its ToString, so the Lua error text carries
 				// the exception type, message and stack trace.
-				return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+				return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
 			}
-            return LuaDLL.luaL_error(L, "invalid arguments to PVPAttackResultBase.ResourceItem constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to PVPAttackResultBase.ResourceItem constructor!");
             
         }
         
@@ -67,7 +69,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -92,7 +94,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.numberTxt);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             // A getter pushes exactly one value. The setters below push none and return 0.
             return 1;
@@ -107,7 +109,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.icon);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -121,7 +123,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.transform);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -135,7 +137,7 @@ namespace XLua.CSObjectWrap
                 PVPAttackResultBase.ResourceItem gen_to_be_invoked = (PVPAttackResultBase.ResourceItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.numberTxt = (UILabel)translator.GetObject(L, 2, typeof(UILabel));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -148,7 +150,7 @@ namespace XLua.CSObjectWrap
                 PVPAttackResultBase.ResourceItem gen_to_be_invoked = (PVPAttackResultBase.ResourceItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.icon = (UISprite)translator.GetObject(L, 2, typeof(UISprite));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -161,7 +163,7 @@ namespace XLua.CSObjectWrap
                 PVPAttackResultBase.ResourceItem gen_to_be_invoked = (PVPAttackResultBase.ResourceItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.transform = (UnityEngine.Transform)translator.GetObject(L, 2, typeof(UnityEngine.Transform));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }

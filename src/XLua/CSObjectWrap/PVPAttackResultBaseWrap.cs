@@ -1,6 +1,8 @@
 using System;
 using UnityEngine;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 namespace XLua.CSObjectWrap
 {
     /// <summary>
@@ -17,7 +19,7 @@ namespace XLua.CSObjectWrap
 				
 				// With no constructor arguments the stack holds only slot 1. Passing any argument
 				// produces the invalid-arguments error.
-				if (LuaDLL.lua_gettop(L) == 1)
+				if (LuaAPI.lua_gettop(L) == 1)
 				{
 				
 					PVPAttackResultBase gen_ret = new PVPAttackResultBase();
@@ -26,9 +28,9 @@ namespace XLua.CSObjectWrap
 					return 1;
 				}
 			} catch(System.Exception gen_e) {
-				return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+				return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
 			}
-            return LuaDLL.luaL_error(L, "invalid arguments to PVPAttackResultBase constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to PVPAttackResultBase constructor!");
             
         }
         
@@ -56,7 +58,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         

@@ -1,6 +1,8 @@
 using System;
 using UnityEngine;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 namespace XLua.CSObjectWrap
 {
     /// <summary>
@@ -18,7 +20,7 @@ namespace XLua.CSObjectWrap
 				
 				// Slot 1 is not passed to the constructor. Exactly one Transform argument is
 				// required in slot 2; otherwise the invalid-arguments error is raised.
-				if (LuaDLL.lua_gettop(L) == 2 && translator.Assignable<UnityEngine.Transform>(L, 2)){
+				if (LuaAPI.lua_gettop(L) == 2 && translator.Assignable<UnityEngine.Transform>(L, 2)){
 					UnityEngine.Transform _transform = (UnityEngine.Transform)translator.GetObject(L, 2, typeof(UnityEngine.Transform));
 				
 					PVPBattleBase.HeroItem gen_ret = new PVPBattleBase.HeroItem(_transform);
@@ -27,9 +29,9 @@ namespace XLua.CSObjectWrap
 					return 1;
 				}
 			} catch(System.Exception gen_e) {
-				return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+				return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
 			}
-            return LuaDLL.luaL_error(L, "invalid arguments to PVPBattleBase.HeroItem constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to PVPBattleBase.HeroItem constructor!");
             
         }
         
@@ -70,7 +72,7 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -101,7 +103,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.heroIcon);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             // Each getter pushes one value, the field's current content.
             return 1;
@@ -116,7 +118,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.unionIcon);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -130,7 +132,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.heroNameTxt);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -144,7 +146,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.playerNameTxt);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -158,7 +160,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.heroLvTxt);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -172,7 +174,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.slider);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -186,7 +188,7 @@ namespace XLua.CSObjectWrap
 			
                 translator.Push(L, gen_to_be_invoked.heroDB);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -201,7 +203,7 @@ namespace XLua.CSObjectWrap
                 // The whole array field is pushed as a single value.
                 translator.Push(L, gen_to_be_invoked.troopItems);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -217,7 +219,7 @@ namespace XLua.CSObjectWrap
                 // Lua must pass the matching widget type for each field.
                 gen_to_be_invoked.heroIcon = (UISprite_Icon)translator.GetObject(L, 2, typeof(UISprite_Icon));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -230,7 +232,7 @@ namespace XLua.CSObjectWrap
                 PVPBattleBase.HeroItem gen_to_be_invoked = (PVPBattleBase.HeroItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.unionIcon = (UISprite)translator.GetObject(L, 2, typeof(UISprite));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -243,7 +245,7 @@ namespace XLua.CSObjectWrap
                 PVPBattleBase.HeroItem gen_to_be_invoked = (PVPBattleBase.HeroItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.heroNameTxt = (UILabel)translator.GetObject(L, 2, typeof(UILabel));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -256,7 +258,7 @@ namespace XLua.CSObjectWrap
                 PVPBattleBase.HeroItem gen_to_be_invoked = (PVPBattleBase.HeroItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.playerNameTxt = (UILabel)translator.GetObject(L, 2, typeof(UILabel));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -269,7 +271,7 @@ namespace XLua.CSObjectWrap
                 PVPBattleBase.HeroItem gen_to_be_invoked = (PVPBattleBase.HeroItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.heroLvTxt = (UILabel)translator.GetObject(L, 2, typeof(UILabel));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -282,7 +284,7 @@ namespace XLua.CSObjectWrap
                 PVPBattleBase.HeroItem gen_to_be_invoked = (PVPBattleBase.HeroItem)translator.FastGetCSObj(L, 1);
                 gen_to_be_invoked.slider = (UISlider)translator.GetObject(L, 2, typeof(UISlider));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -296,7 +298,7 @@ namespace XLua.CSObjectWrap
                 // Expects a Panda.TableDB.HeroDB object in slot 2.
                 gen_to_be_invoked.heroDB = (Panda.TableDB.HeroDB)translator.GetObject(L, 2, typeof(Panda.TableDB.HeroDB));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -311,7 +313,7 @@ namespace XLua.CSObjectWrap
                 // through this setter.
                 gen_to_be_invoked.troopItems = (PVPTroopItemWidget[])translator.GetObject(L, 2, typeof(PVPTroopItemWidget[]));
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }

@@ -1,6 +1,8 @@
 using System;
 using UnityEngine;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
 namespace XLua.CSObjectWrap
 {
     /// <summary>
@@ -15,7 +17,7 @@ namespace XLua.CSObjectWrap
 				ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			    
 				
-				if (LuaDLL.lua_gettop(L) == 1)
+				if (LuaAPI.lua_gettop(L) == 1)
 				{
 				
 					PVPBattleBase gen_ret = new PVPBattleBase();
@@ -24,9 +26,9 @@ namespace XLua.CSObjectWrap
 					return 1;
 				}
 			} catch(System.Exception gen_e) {
-				return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+				return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
 			}
-            return LuaDLL.luaL_error(L, "invalid arguments to PVPBattleBase constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to PVPBattleBase constructor!");
             
         }
         
