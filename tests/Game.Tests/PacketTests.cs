@@ -1,4 +1,8 @@
+using System;
+using System.Collections;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Panda.Packet;
 using ProtoBuf;
 using Xunit;
@@ -26,23 +30,51 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
-        public void FightRankReplyComesBackWithEveryRowInOrder()
+        /// <summary>
+        /// A contract with each field set to a value that is written: numbers and strings from
+        /// Seed, the last member of an enum, and one element in each list; nested contracts two
+        /// levels deep.
+        /// </summary>
+        private static object Fill(Type Contract, int Seed, int Depth)
         {
-            S2C_FightRankResp Sent = new S2C_FightRankResp { selfRank = 7 };
-            Sent.data.Add(new FightRankInfo { rank = 2, fight = 9000, level = 30, name = "Bo", icon = "i2", allianceShortName = "AB", allianceBanner = "b1" });
-            Sent.data.Add(new FightRankInfo { rank = 1, fight = 12000, level = 31, name = "Al", icon = "i1", allianceShortName = "", allianceBanner = "b2" });
-
-            S2C_FightRankResp Read = RoundTrip<S2C_FightRankResp>(Sent);
-
-            Assert.Equal(7u, Read.selfRank);
-            Assert.Equal(2, Read.data.Count);
-            for (int i = 0; i < Sent.data.Count; ++i)
+            object Packet = Activator.CreateInstance(Contract);
+            foreach (PropertyInfo Field in Contract.GetProperties().Where(Each => Each.GetCustomAttribute<ProtoMemberAttribute>() != null))
             {
-                FightRankInfo A = Sent.data[i], B = Read.data[i];
-                Assert.Equal(new object[] { A.rank, A.fight, A.level, A.name, A.icon, A.allianceShortName, A.allianceBanner },
-                             new object[] { B.rank, B.fight, B.level, B.name, B.icon, B.allianceShortName, B.allianceBanner });
+                Type Item = Field.PropertyType.IsGenericType ? Field.PropertyType.GetGenericArguments()[0] : Field.PropertyType;
+                object Value = Item == typeof(string) ? "s" + Seed
+                    : Item == typeof(bool) ? (object)true
+                    : Item == typeof(byte[]) ? new byte[] { (byte)Seed, 7 }
+                    : Item.IsEnum ? Enum.GetValues(Item).Cast<object>().Last()
+                    : Item.IsPrimitive ? Convert.ChangeType(Seed, Item)
+                    : Depth > 0 ? Fill(Item, Seed + 1, Depth - 1) : null;
+                if (Field.PropertyType.IsGenericType && Value != null)
+                {
+                    ((IList)Field.GetValue(Packet)).Add(Value);
+                }
+                else if (Field.CanWrite && Value != null)
+                {
+                    Field.SetValue(Packet, Value);
+                }
+                Seed += 3;
             }
+            return Packet;
+        }
+
+        [Fact]
+        public void EveryContractGoesThroughGameClientAndBackUnchanged()
+        {
+            Type[] Contracts = typeof(GM_IntValue).Assembly.GetTypes().Where(Each => Each.Namespace == "Panda.Packet" && Each.IsClass && Each.GetCustomAttribute<ProtoContractAttribute>() != null).ToArray();
+            foreach (Type Contract in Contracts)
+            {
+                object Sent = Fill(Contract, 5, 2);
+                byte[] Frame = GameClient.MakeFrame(NetPacketType.S2C_FightRankResp, Sent);
+                NetPacket Packet = new NetPacket((NetPacketType)((Frame[4] << 8) | Frame[5]), Frame.Skip(GameClient.HeaderSize).ToArray());
+                object Read = typeof(GameClient).GetMethod("DeserializePacket").MakeGenericMethod(Contract).Invoke(null, new object[] { Packet });
+
+                Assert.Equal((Frame[2] << 8) | Frame[3], Packet.Body.Length);
+                Assert.True(Bytes(Read).SequenceEqual(Bytes(Sent)), Contract.Name);
+            }
+            Assert.NotEmpty(Contracts);
         }
 
         [Fact]
