@@ -14,11 +14,6 @@ namespace UnityEngine
         {
             return gameObject.GetComponent<T>();
         }
-
-        public T GetComponentInChildren<T>(bool IncludeInactive) where T : class
-        {
-            return gameObject.GetComponentInChildren<T>(IncludeInactive);
-        }
     }
 
     public class Behaviour : Component
