@@ -300,6 +300,7 @@ public partial class LocalPlayerActor : ActorBase
         packets.Register(NetPacketType.S2C_MiracleInfoResp, OnReceiveMiracleInfos);
         packets.Register(NetPacketType.S2C_MiracleManifestosResp, Packet => declarationDigestList = GameClient.DeserializePacket<S2C_MiracleManifestosResp>(Packet).infos);
         packets.Register(NetPacketType.S2C_QueryDeclareWarListResp, OnReceiveDeclareWarList);
+        packets.Register(NetPacketType.S2C_BattleInfo, GameWorld.Mission.OnReceiveBattleInfo);
         return true;
     }
 

@@ -95,6 +95,11 @@ public class MissionComponent : TacticsComponent
     public MissionDB CurrentMission { get; private set; }
 
     /// <summary>
+    /// The snapshot of the battle the server plays along, from S2C_BattleInfo.
+    /// </summary>
+    public byte[] BattleData { get; private set; }
+
+    /// <summary>
     /// Enters the battle scene of the mission.
     /// </summary>
     public void EnterLocalMission(int MissionID)
@@ -103,6 +108,18 @@ public class MissionComponent : TacticsComponent
         CurrentMission = TableDB<MissionDB>.Table[MissionID];
         Debug.Log(string.Format("Entering local mission {0}", MissionID));
         GameWorld.Instance.SwitchScene(CurrentMission.scene);
+    }
+
+    /// <summary>
+    /// S2C_BattleInfo: enters the arena battle of the server's snapshot, which the server plays
+    /// along.
+    /// </summary>
+    public void OnReceiveBattleInfo(NetPacket Packet)
+    {
+        IsLocal = false;
+        BattleData = GameClient.DeserializePacket<GM_Bytes>(Packet).data;
+        Debug.Log("Entering the server's battle");
+        GameWorld.Instance.SwitchScene(SceneManager.Instance.ARENA_SCENE_ID);
     }
 
     /// <summary>

@@ -31,7 +31,8 @@ public class SceneBase
 
 /// <summary>
 /// The battle scene of the current mission: the battlefield, the ally line-up of the mission and
-/// its rival units, each on its tile, in the teams of the BattleManager it creates. The battle
+/// its rival units (or, in a battle the server plays along, the teams of its snapshot), each on its
+/// tile, in the teams of the BattleManager it creates. The battle
 /// starts as the scene loads, plays a round after the other (each recorded, or played back from
 /// RecordingManager) and ends the mission; the settings' QuitAfterBattle then quits the game.
 /// </summary>
@@ -53,22 +54,13 @@ public class BattleScene : SceneBase
             RecordingManager.Instance = new RecordingManager();
         }
         battleManager = new BattleManager();
-        BattleManager.CurrentBattleData = TableDB<BattleDB>.Table[GameWorld.Mission.CurrentMission.battle];
-
-        for (int Slot = 0; Slot < TacticsComponent.SLOT_COUNT; ++Slot)
+        if (GameWorld.Mission.IsLocal)
         {
-            HeroTacticsInfo Info = GameWorld.Mission.GetHeroTacticsInfo(Slot);
-            if (Info != null)
-            {
-                Place(GameConstant.BATTLE_TEAM_ALLY, new HeroActor(++lastActorId, Info.dataId), Info.pos);
-            }
+            PlaceLocalMission();
         }
-        foreach (string Unit in GameWorld.Mission.CurrentMission.rivalList)
+        else
         {
-            string[] Parts = Unit.Split(':');
-            int DataID = int.Parse(Parts[1]);
-            CharacterActor Character = Parts[0] == "hero" ? (CharacterActor)new HeroActor(++lastActorId, DataID) : new TroopActor(++lastActorId, DataID);
-            Place(GameConstant.BATTLE_TEAM_RIVAL, Character, new TileID(int.Parse(Parts[2]), int.Parse(Parts[3])));
+            battleManager.Decrypt(new SnapShot(GameWorld.Mission.BattleData));
         }
 
         foreach (Team T in Teams.Values)
@@ -86,6 +78,29 @@ public class BattleScene : SceneBase
         UIManager.Instance.ShowDialog(UIWidgetID.Stage, null);
         battleManager.Initialize();
         battleManager.StartNextTurn(null);
+    }
+
+    /// <summary>
+    /// The teams of the local mission: the ally line-up and the mission's rival units.
+    /// </summary>
+    private void PlaceLocalMission()
+    {
+        BattleManager.CurrentBattleData = TableDB<BattleDB>.Table[GameWorld.Mission.CurrentMission.battle];
+        for (int Slot = 0; Slot < TacticsComponent.SLOT_COUNT; ++Slot)
+        {
+            HeroTacticsInfo Info = GameWorld.Mission.GetHeroTacticsInfo(Slot);
+            if (Info != null)
+            {
+                Place(GameConstant.BATTLE_TEAM_ALLY, new HeroActor(++lastActorId, Info.dataId), Info.pos);
+            }
+        }
+        foreach (string Unit in GameWorld.Mission.CurrentMission.rivalList)
+        {
+            string[] Parts = Unit.Split(':');
+            int DataID = int.Parse(Parts[1]);
+            CharacterActor Character = Parts[0] == "hero" ? (CharacterActor)new HeroActor(++lastActorId, DataID) : new TroopActor(++lastActorId, DataID);
+            Place(GameConstant.BATTLE_TEAM_RIVAL, Character, new TileID(int.Parse(Parts[2]), int.Parse(Parts[3])));
+        }
     }
 
     public override void Unload()
@@ -192,6 +207,11 @@ public class SceneManager : IManager
     /// The SceneDB id of the main scene.
     /// </summary>
     public readonly int MAIN_SCENE_ID = 1;
+
+    /// <summary>
+    /// The SceneDB id of the arena, where the battles the server plays along are fought.
+    /// </summary>
+    public readonly int ARENA_SCENE_ID = 3;
 
     /// <summary>
     /// Where the current battlefield's middle tile lies from the world's origin; a tile's world

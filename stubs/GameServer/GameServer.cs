@@ -11,9 +11,11 @@ using LitJson;
 /// settings and serves one client at a time. contracts.json, beside the program, names the
 /// contract of each request, so its fields can be printed. The reply file is a JSON list of
 /// { "request": type, "reply": type, "contract": name, "fields": { ... } }: each request of that
-/// type is answered with that contract, its fields set from the JSON. It also serves HTTP at
-/// HttpServerUrl of the settings: each request is printed and answered with the "body" of the first
-/// entry { "http": prefix, "body": text } whose prefix starts the path and query, else with 404.
+/// type is answered with that contract, its fields set from the JSON; an entry { "push": type,
+/// "contract": name, "fields": { ... } } is sent unprompted once a client has connected. It also
+/// serves HTTP at HttpServerUrl of the settings: each request is printed and answered with the
+/// "body" of the first entry { "http": prefix, "body": text } whose prefix starts the path and
+/// query, else with 404.
 /// </summary>
 public static class GameServer
 {
@@ -54,6 +56,13 @@ public static class GameServer
             using (TcpClient Client = Listener.AcceptTcpClient())
             {
                 Console.WriteLine("client connected");
+                foreach (JsonData Reply in Replies)
+                {
+                    if (Reply.ContainsKey("push"))
+                    {
+                        Send(Client.GetStream(), (string)Reply["push"], Reply);
+                    }
+                }
                 Serve(Client.GetStream(), Contracts, Replies);
                 Console.WriteLine("client left");
             }
@@ -78,11 +87,7 @@ public static class GameServer
                     {
                         continue;
                     }
-                    NetPacketType ReplyType = Parse((string)Reply["reply"]);
-                    object Packet = Fill(Contract((string)Reply["contract"]), Reply["fields"]);
-                    byte[] Frame = GameClient.MakeFrame(ReplyType, Packet);
-                    Stream.Write(Frame, 0, Frame.Length);
-                    Console.WriteLine("  -> " + ReplyType + " " + JsonMapper.ToJson(Packet));
+                    Send(Stream, (string)Reply["reply"], Reply);
                 }
             }
         }
@@ -92,6 +97,17 @@ public static class GameServer
         catch (IOException)
         {
         }
+    }
+
+    /// <summary>
+    /// Sends a packet of that type, with the contract and fields of the entry.
+    /// </summary>
+    private static void Send(NetworkStream Stream, string TypeName, JsonData Entry)
+    {
+        object Packet = Fill(Contract((string)Entry["contract"]), Entry["fields"]);
+        byte[] Frame = GameClient.MakeFrame(Parse(TypeName), Packet);
+        Stream.Write(Frame, 0, Frame.Length);
+        Console.WriteLine("  -> " + TypeName + " " + JsonMapper.ToJson(Packet));
     }
 
     private static void ServeHttp(HttpListener Http, JsonData Replies)
@@ -137,10 +153,20 @@ public static class GameServer
 
     /// <summary>
     /// A contract of that type with its fields set from the JSON: nested contracts, lists (the
-    /// contracts' lists have no setter, so their items are added) and numbers of any width.
+    /// contracts' lists have no setter, so their items are added), bytes as a list of numbers and
+    /// numbers of any width.
     /// </summary>
     private static object Fill(Type Type, JsonData Fields)
     {
+        if (Type == typeof(byte[]))
+        {
+            byte[] Bytes = new byte[Fields.Count];
+            for (int i = 0; i < Bytes.Length; ++i)
+            {
+                Bytes[i] = (byte)(int)Fields[i];
+            }
+            return Bytes;
+        }
         if (!Fields.IsObject)
         {
             return Convert.ChangeType(Fields.IsString ? (string)Fields : Fields.ToString(), Type, System.Globalization.CultureInfo.InvariantCulture);

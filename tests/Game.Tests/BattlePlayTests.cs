@@ -118,13 +118,9 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void OnlineRequestsCarryTheirIdALaggingIdResendsAndANextTurnReplyStartsTheActor()
+        public void TheServersBattleInfoEntersAnOnlineBattleWhoseRequestsCarryTheirIdAndALaggingIdResends()
         {
-            UnityPlayer Player = Field();
-            GameWorld.Mission.IsLocal = false;
-            battle = new BattleManager();
-            Put(new HeroActor(1, 1001), GameConstant.BATTLE_TEAM_ALLY, 1, 1);
-            HeroActor Opponent = Put(new HeroActor(2, 1101), GameConstant.BATTLE_TEAM_RIVAL, 4, 3);
+            UnityPlayer Player = TestPlayer.Boot();
             TcpListener Listener = new TcpListener(IPAddress.Loopback, 0);
             Listener.Start();
             ClientManager.Instance.Connect(ClientID.Logic, "127.0.0.1", ((IPEndPoint)Listener.LocalEndpoint).Port);
@@ -136,7 +132,6 @@ namespace Game.Tests
                 while (!Server.DataAvailable && Clock.ElapsedMilliseconds < 2000)
                 {
                     Player.Step();
-                    Opponent.UpdateComponents();
                     Thread.Sleep(2);
                 }
                 byte[] Header = new byte[GameClient.HeaderSize];
@@ -146,24 +141,36 @@ namespace Game.Tests
                 NetPacket Packet = new NetPacket((NetPacketType)((Header[4] << 8) | Header[5]), Body);
                 return Packet.Type + " " + GameClient.DeserializePacket<GM_ThreeUIntValue>(Packet).value1;
             };
-            Action<NetPacketType, uint> Send = (Type, Value) =>
+            Action<NetPacketType, object> Send = (Type, Packet) =>
             {
-                byte[] Frame = GameClient.MakeFrame(Type, new GM_UIntValue { value = Value });
+                byte[] Frame = GameClient.MakeFrame(Type, Packet);
                 Server.Write(Frame, 0, Frame.Length);
             };
+            SnapShot Snap = new SnapShot();
+            foreach (int[] Unit in new[] { new[] { GameConstant.BATTLE_TEAM_ALLY, 7, 1001, 1, 1, 250 }, new[] { GameConstant.BATTLE_TEAM_RIVAL, 8, 1101, 4, 3, 300 } })
+            {
+                Snap.WriteInt(Unit[0]);
+                Snap.WriteInt(1);
+                Snap.WriteByte(CharacterActor.CharacterType.Hero);
+                for (int i = 1; i < Unit.Length; ++i)
+                {
+                    Snap.WriteInt(Unit[i]);
+                }
+            }
 
-            BattleManager.RequestStartNextTurn(1);
+            Send(NetPacketType.S2C_BattleInfo, new GM_Bytes { data = Snap.ToArray() });
             Assert.Equal("C2S_StartNextTurn 1", Read());
+            Assert.False(GameWorld.Mission.IsLocal);
+            Assert.Equal("0:7:1001:(1, 1):250 1:8:1101:(4, 3):300", string.Join(" ", BattleManager.Teams.Values.SelectMany(T => T.Characters).Select(C => C.TeamID + ":" + C.ID + ":" + C.DataID + ":" + C.CurrentTile + ":" + C.CurHp)));
             EventDispatcher.TriggerEvent(NewSystemEvent.Reconnected);
             string[] Sync = Read().Split(' ');
             Assert.Equal("C2S_GetPacketId", Sync[0]);
-            Send(NetPacketType.S2C_GetPacketIdResp, uint.Parse(Sync[1]) - 1);
+            Send(NetPacketType.S2C_GetPacketIdResp, new GM_UIntValue { value = uint.Parse(Sync[1]) - 1 });
             Assert.Equal("C2S_StartNextTurn 1", Read());
 
-            battle.ResetAllTeams();
-            Send(NetPacketType.S2C_StartNextTurnResp, 2);
-            Assert.Equal("C2S_GetPath 2", Read());
-            Assert.Equal(2u, BattleManager.CurrentActor.ID);
+            Send(NetPacketType.S2C_StartNextTurnResp, new GM_UIntValue { value = 8 });
+            Assert.Equal("C2S_GetPath 8", Read());
+            Assert.Equal(8u, BattleManager.CurrentActor.ID);
             Listener.Stop();
         }
 
