@@ -284,7 +284,7 @@ public partial class LocalPlayerActor
     private void TrackToPosition(Point2D Point)
     {
         searchPoint = Point;
-        PandaCamera.Current.TrackToPosition(Point.X, Point.Y, PandaCamera.Current.MainCamera.transform.position.y);
+        PandaCamera.Current.TrackToPosition(Point.X, Point.Y, 0.0f);
     }
 
     /// <summary>

@@ -498,6 +498,11 @@ public partial class LocalPlayerActor : ActorBase
         HeroInfosMap.Clear();
         foreach (S2C_PlayerHeroInfo Info in Resp.heroInfos)
         {
+            if (!TableDB<HeroDB>.Table.ContainsKey(Info.dataId))
+            {
+                LogUtility.Warning(string.Format("Hero {0} skipped: no HeroDB row {1}", Info.dbid, Info.dataId));
+                continue;
+            }
             AddHero(ReadHero(Info));
         }
         Resp.troopInfos.ForEach(SetHeroTroop);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The scene camera. Nothing is rendered here, so it stands still and logs where it is sent.
+/// The scene camera. Nothing is rendered here; the camera stands where it is sent and logs it.
 /// </summary>
 public class PandaCamera
 {
@@ -14,8 +14,13 @@ public class PandaCamera
         MainCamera = new GameObject("MainCamera").AddComponent<Camera>();
     }
 
-    public void TrackToPosition(float X, float Z, float Height)
+    /// <summary>
+    /// Puts the camera over (X, Z) at once, at the height it has. Every caller passes 0 for
+    /// Duration: the camera jumps.
+    /// </summary>
+    public void TrackToPosition(float X, float Z, float Duration)
     {
-        Debug.Log(string.Format("Camera sent to x {0}, z {1}, height {2}", X, Z, Height));
+        MainCamera.transform.position = new Vector3(X, MainCamera.transform.position.y, Z);
+        Debug.Log(string.Format("Camera sent to x {0}, z {1}", X, Z));
     }
 }

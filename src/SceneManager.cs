@@ -139,7 +139,8 @@ public class BattleScene : SceneBase
 
     /// <summary>
     /// A round has begun; its first turn starts on the next frame, if the scene is still loaded.
-    /// In playback the recording starts the turns.
+    /// A round past MaxRound has no turn: StartNextTurn's state check ends the battle. In playback
+    /// the recording starts the turns.
     /// </summary>
     private void OnRoundChanged()
     {
@@ -148,7 +149,11 @@ public class BattleScene : SceneBase
         {
             TimerScheduler.AddTimer(0u, 0, () =>
             {
-                if (battleManager != null)
+                if (battleManager != null && BattleManager.CurrentRound > BattleManager.MaxRound)
+                {
+                    battleManager.StartNextTurn(null);
+                }
+                else if (battleManager != null)
                 {
                     battleManager.StartNextRound();
                 }

@@ -5,7 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// Opens the dialogs and widgets by id under the UI root, and shows the message boxes, hints and
-/// the fog. A widget is built once from the layout its UIWidgetDB row names, then shown again.
+/// the fog. A widget is built from the layout its UIWidgetDB row names and kept while it is open;
+/// hiding destroys it, so its next ShowDialog builds it anew.
 /// </summary>
 public class UIManager : IManager
 {

@@ -28,8 +28,8 @@ public class UnityPlayer
         Time.time = 0f;
         Time.deltaTime = 0f;
         root = new GameObject("GameWorld");
-        root.AddComponent<GameWorld>();
-        root.SendMessage("Start");
+        Run(() => root.AddComponent<GameWorld>());
+        Run(() => root.SendMessage("Start"));
     }
 
     /// <summary>
@@ -46,14 +46,30 @@ public class UnityPlayer
         Time.deltaTime = FrameTime * Time.timeScale;
         elapsed += Time.deltaTime;
         Time.time = (float)elapsed;
-        root.SendMessage("Update");
+        Run(() => root.SendMessage("Update"));
         return !quit;
     }
 
     public void Shutdown()
     {
-        root.SendMessage("OnDestroy");
+        Run(() => root.SendMessage("OnDestroy"));
         UnityEngine.Object.Destroy(root);
+    }
+
+    /// <summary>
+    /// Calls into the game; an exception it throws is logged and the player goes on, as the
+    /// engine does.
+    /// </summary>
+    private static void Run(Action Call)
+    {
+        try
+        {
+            Call();
+        }
+        catch (Exception e)
+        {
+            Debug.LogError(e.InnerException ?? e);
+        }
     }
 
     /// <summary>

@@ -27,18 +27,23 @@ namespace XLua
 
         /// <summary>
         /// A delegate of DelegateType bound to the __Gen_Delegate_Imp method with the same
-        /// parameter and return types, else to the first one that the delegate accepts (object for
-        /// a class parameter).
+        /// parameter and return types, else to one whose types are object where the delegate's
+        /// are classes. xLua has generated none for another delegate type.
         /// </summary>
         public Delegate GetDelegateByType(Type DelegateType)
         {
             MethodInfo Invoke = DelegateType.GetMethod("Invoke");
-            Type[] Parameters = Invoke.GetParameters().Select(Parameter => Parameter.ParameterType).ToArray();
+            Type[] Wanted = Signature(Invoke);
             Delegate Fallback = null;
             foreach (MethodInfo Method in GetType().GetMethods().Where(Method => Method.Name.StartsWith("__Gen_Delegate_Imp")))
             {
+                Type[] Types = Signature(Method);
+                if (Types.Length != Wanted.Length || !Types.Zip(Wanted, (Has, Want) => Has == Want || Has == typeof(object) && Want.IsClass).All(Fits => Fits))
+                {
+                    continue;
+                }
                 Delegate Bound = Delegate.CreateDelegate(DelegateType, this, Method, false);
-                if (Bound != null && Method.ReturnType == Invoke.ReturnType && Method.GetParameters().Select(Parameter => Parameter.ParameterType).SequenceEqual(Parameters))
+                if (Bound != null && Types.SequenceEqual(Wanted))
                 {
                     return Bound;
                 }
@@ -49,6 +54,14 @@ namespace XLua
                 throw new InvalidCastException("This type must add to CSharpCallLua: " + DelegateType);
             }
             return Fallback;
+        }
+
+        /// <summary>
+        /// The return type, then the parameter types.
+        /// </summary>
+        private static Type[] Signature(MethodInfo Method)
+        {
+            return new[] { Method.ReturnType }.Concat(Method.GetParameters().Select(Parameter => Parameter.ParameterType)).ToArray();
         }
     }
 }

@@ -175,33 +175,29 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TurnsFollowSpeedWithTheTieRuleAndTheBattleFailsPastMaxRound()
+        public void TurnsFollowSpeedWithTheTieRuleAndNoTurnStartsInTheRoundPastMaxRound()
         {
-            Field();
-            battle = new BattleManager();
-            for (uint i = 1; i <= 4; ++i)
+            UnityPlayer Player = TestPlayer.Boot();
+            GameWorld.Mission.SetHeroTacticsInfo(0, 1001, new TileID(2, 3));
+            GameWorld.Mission.SetHeroTacticsInfo(1, 1003, new TileID(1, 4));
+            for (int Slot = 2; Slot < TacticsComponent.SLOT_COUNT; ++Slot)
             {
-                Put(new HeroActor(i, 1002), i <= 2 ? GameConstant.BATTLE_TEAM_ALLY : GameConstant.BATTLE_TEAM_RIVAL, (int)i, (int)i);
+                GameWorld.Mission.SetHeroTacticsInfo(Slot, -1, TileID.Zero);
             }
-            BattleManager.CurrentBattleData = new BattleDB { maxBout = 2, ruleList1 = new List<string>(), ruleList2 = new List<string>() };
-            battle.Initialize();
+            GameWorld.Mission.EnterLocalMission(1);
+            BattleManager.CurrentBattleData = new BattleDB { maxBout = 1, ruleList1 = new List<string>(), ruleList2 = new List<string>() };
             List<string> Events = new List<string>();
-            Action<CharacterActor> OnStart = Actor => Events.Add("actor " + Actor.ID);
+            Action<CharacterActor> OnStart = Actor => Events.Add("actor " + Actor.ID + " in round " + BattleManager.CurrentRound);
             Action<BattleState> OnEnd = State => Events.Add(State + " in round " + BattleManager.CurrentRound);
             EventDispatcher.AddEventListener(BattleEvent.ActorStart, OnStart);
             EventDispatcher.AddEventListener(BattleEvent.StateChanged, OnEnd);
-
-            battle.StartNextTurn(null);
-            for (int i = 0; i < 5; ++i)
+            while (Player.Frame < 5000 && Player.Step())
             {
-                battle.StartNextRound();
             }
-            battle.StartNextTurn(null);
-            battle.StartNextTurn(null);
             EventDispatcher.RemoveEventListener(BattleEvent.ActorStart, OnStart);
             EventDispatcher.RemoveEventListener(BattleEvent.StateChanged, OnEnd);
 
-            Assert.Equal(new[] { "actor 1", "actor 3", "actor 2", "actor 4", "BattleFailed in round 3" }, Events);
+            Assert.Equal(new[] { "actor 1 in round 1", "actor 5 in round 1", "actor 2 in round 1", "actor 3 in round 1", "actor 4 in round 1", "BattleFailed in round 2" }, Events);
         }
 
         [Fact]

@@ -113,10 +113,12 @@ namespace Game.Tests
         [Fact]
         public void LuaFunctionsBecomeDelegatesAndSessionsPassArgumentsAndResults()
         {
-            DelegateBridge Function = (DelegateBridge)GameWorld.Instance.LuaEnv.DoString("return function(a, b) last = a return a .. '!', #a + (b or 0) end")[0];
+            DelegateBridge Function = (DelegateBridge)GameWorld.Instance.LuaEnv.DoString("return function(a, b) last, number = a, b return a .. '!', #a + (b or 0) end")[0];
 
             ((Action<string>)Function.GetDelegateByType(typeof(Action<string>)))("hello");
             Assert.Equal(new object[] { "hello" }, GameWorld.Instance.LuaEnv.DoString("return last"));
+            ((Action<string, int>)Function.GetDelegateByType(typeof(Action<string, int>)))("count", 3);
+            Assert.Equal(new object[] { "count", 3L }, GameWorld.Instance.LuaEnv.DoString("return last, number"));
             Function.InvokeSessionStart();
             Function.InParam("abc");
             Function.InParam(2);
