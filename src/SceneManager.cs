@@ -32,9 +32,9 @@ public class SceneBase
 /// <summary>
 /// The battle scene of the current mission: the battlefield, the ally line-up of the mission and
 /// its rival units (or, in a battle the server plays along, the teams of its snapshot), each on its
-/// tile, in the teams of the BattleManager it creates. The battle
-/// starts as the scene loads, plays a round after the other (each recorded, or played back from
-/// RecordingManager) and ends the mission; the settings' QuitAfterBattle then quits the game.
+/// tile, in the teams of the BattleManager it creates. The battle starts as the scene loads, plays
+/// a round after the other (each recorded, or played back from RecordingManager) and ends the
+/// mission; the settings' QuitAfterBattle then quits the game.
 /// </summary>
 public class BattleScene : SceneBase
 {
