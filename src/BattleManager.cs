@@ -463,7 +463,7 @@ public class BattleManager : ISnapshotRecorder
             List<EvaluatorBase> EvaluatorList = Pair.Value;
             for (int i = 0; i < EvaluatorList.Count; ++i)
             {
-                if (EvaluatorList[i].Evaluate())
+                if (EvaluatorList[i] != null && EvaluatorList[i].Evaluate())
                 {
                     // Lists and rules are checked in dictionary order, and the first rule that
                     // fires decides the result, so if both teams meet a rule in the same check

@@ -175,7 +175,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TurnsFollowSpeedWithTheTieRuleAndNoTurnStartsInTheRoundPastMaxRound()
+        public void TurnsFollowSpeedWithTheTieRuleAnUnknownRuleNeverHoldsAndNoTurnStartsInTheRoundPastMaxRound()
         {
             UnityPlayer Player = TestPlayer.Boot();
             GameWorld.Mission.SetHeroTacticsInfo(0, 1001, new TileID(2, 3));
@@ -184,7 +184,9 @@ namespace Game.Tests
             {
                 GameWorld.Mission.SetHeroTacticsInfo(Slot, -1, TileID.Zero);
             }
+            BattleManager.CurrentCampData = new BootCampDB { allyRule = "retreat", rivalRule = "leader" };
             GameWorld.Mission.EnterLocalMission(1);
+            BattleManager.CurrentCampData = null;
             BattleManager.CurrentBattleData = new BattleDB { maxBout = 1, ruleList1 = new List<string>(), ruleList2 = new List<string>() };
             List<string> Events = new List<string>();
             Action<CharacterActor> OnStart = Actor => Events.Add("actor " + Actor.ID + " in round " + BattleManager.CurrentRound);
