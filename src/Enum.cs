@@ -388,7 +388,7 @@ public enum AttributeType : ushort
     /// Count is a literal rather than the next implicit value, so it does not move when members are
     /// added or removed above it.
     /// </summary>
-    Count = 29,
+    Count = 30,
 }
 /// <summary>
 /// 背包类型

@@ -60,10 +60,10 @@ namespace XLua.CSObjectWrap
 			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "HitRate", AttributeType.HitRate);
 			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "DodgeRate", AttributeType.DodgeRate);
 			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "SleepRate", AttributeType.SleepRate);
-			// "ProbabilityEnd" and "Count" both carry the SleepRate value, so from Lua all three
-			// names yield the same enum value.
+			// "ProbabilityEnd" carries the SleepRate value, so from Lua both names yield the same
+			// enum value.
 			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "ProbabilityEnd", AttributeType.SleepRate);
-			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Count", AttributeType.SleepRate);
+			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Count", AttributeType.Count);
 			
 			
 			Utils.RegisterFunc(L, Utils.CLS_IDX, "__CastFrom", __CastFrom);
@@ -225,12 +225,12 @@ namespace XLua.CSObjectWrap
 		        }
 		        else if (LuaAPI.xlua_is_eq_str(L, 1, "ProbabilityEnd"))
 		        {
-		            // "ProbabilityEnd" and "Count" both yield SleepRate, as in the registration.
+		            // "ProbabilityEnd" yields SleepRate, as in the registration.
 		            translator.PushAttributeType(L, AttributeType.SleepRate);
 		        }
 		        else if (LuaAPI.xlua_is_eq_str(L, 1, "Count"))
 		        {
-		            translator.PushAttributeType(L, AttributeType.SleepRate);
+		            translator.PushAttributeType(L, AttributeType.Count);
 		        }
 		        else
 		        {
