@@ -60,10 +60,16 @@ namespace XLua
                 // InvokeSessionEnd replaces _oldTop with the outer session's value, so this call's
                 // base top has to be copied before the session is closed.
                 int oldTop = _oldTop;
-                // The session is ended, which releases the lock, before the exception is raised. A
-                // caller that catches it has no open session left to end.
-                InvokeSessionEnd();
-                luaEnv.ThrowExceptionFromError(oldTop);
+                // The session is ended, which releases the lock, as the exception leaves this
+                // method. A caller that catches it has no open session left to end.
+                try
+                {
+                    luaEnv.ThrowExceptionFromError(oldTop);
+                }
+                finally
+                {
+                    InvokeSessionEnd();
+                }
             }
         }
         

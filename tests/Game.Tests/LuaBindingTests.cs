@@ -111,7 +111,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LuaFunctionsBecomeDelegatesAndSessionsPassArgumentsAndResults()
+        public void LuaFunctionsBecomeDelegatesAndSessionsPassArgumentsResultsAndErrors()
         {
             DelegateBridge Function = (DelegateBridge)GameWorld.Instance.LuaEnv.DoString("return function(a, b) last, number = a, b return a .. '!', #a + (b or 0) end")[0];
 
@@ -131,6 +131,10 @@ namespace Game.Tests
 
             Assert.Equal("abc!", Text);
             Assert.Equal(5, Number);
+
+            DelegateBridge Failing = (DelegateBridge)GameWorld.Instance.LuaEnv.DoString("return function() error('no gold') end")[0];
+            Failing.InvokeSessionStart();
+            Assert.Contains("no gold", Assert.ThrowsAny<Exception>(() => Failing.Invoke(0)).Message);
         }
     }
 }
