@@ -87,7 +87,7 @@ public class CastSkillByPriorAction : ActionBase
 		cache.StrikeBackMap.Add(Victim.ID);
 
 		StrikeBackAction action = new StrikeBackAction(string.Empty);
-        action.SetParameters(Victim.ID, Shooter.ID, 997);
+        action.SetParameters(Victim.ID, Shooter.ID, LanguageConstant.FEATURES_XUNJIEFANJI);
 
 		// Queued before the attack, so it plays first.
 		actionQueue.Enqueue(action);
@@ -136,7 +136,7 @@ public class CastSkillByPriorAction : ActionBase
 		cache.StrikeBackMap.Add(Victim.ID);
 
 		StrikeBackAction action = new StrikeBackAction(string.Empty);
-        action.SetParameters(Victim.ID, Shooter.ID, 1410);
+        action.SetParameters(Victim.ID, Shooter.ID, LanguageConstant.FEATURES_FANJI);
 
 		actionQueue.Enqueue(action);
 	}

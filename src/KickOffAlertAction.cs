@@ -38,7 +38,7 @@ public class KickOffAlertAction : ActionBase
     {
         Reset();
         UIGuide.Instance.SetGuideActive(false);
-        UIManager.Instance.ShowInformation(string.Empty, content, LanguageDB.GetContentById(170),
+        UIManager.Instance.ShowInformation(string.Empty, content, LanguageDB.GetContentById(LanguageConstant.LABEL_COMMON_BTN_CONFIRM),
         delegate ()
         {
             isDone = true;

@@ -43,8 +43,8 @@ public class PlayerHeroInfo
     private uint _movement;
     public int movementTime;
     public uint phase;
-    public TileID mapPos = new TileID(-1, -1);
-    public TileID pos = new TileID(-1, -1);
+    public TileID mapPos = TileID.Null;
+    public TileID pos = TileID.Null;
     private int isBalloonTips = -1;
 
     /// <summary>
@@ -155,21 +155,21 @@ public class PlayerHeroInfo
         switch (state)
         {
             case HeroState.InCastle:
-                return LanguageDB.GetContentById(283);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_IN_CASTLE);
             case HeroState.OutCastle:
-                return LanguageDB.GetContentById(282);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_OUT_CASTLE);
             case HeroState.OccupyingMine:
-                return LanguageDB.GetContentById(284);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_OCCUPY_MINE);
             case HeroState.OccupyingFort:
-                return LanguageDB.GetContentById(921);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_OCCUPY_FORT);
             case HeroState.OccupyingMiracle:
-                return LanguageDB.GetContentById(922);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_OCCUPY_MIRACLE);
             case HeroState.Garrison:
-                return LanguageDB.GetContentById(285);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_GARRISON);
             case HeroState.Assistance:
-                return LanguageDB.GetContentById(287);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_ASSISTANCE);
             case HeroState.Injured:
-                return LanguageDB.GetContentById(290);
+                return LanguageDB.GetContentById(LanguageConstant.LABEL_HERO_STATE_INJURED);
         }
 
         // Any other state has no label.

@@ -28,7 +28,7 @@ public class ShowInformationAction : ActionBase
     public override void DoAction()
     {
         Reset();
-        UIManager.Instance.ShowInformation(LanguageDB.GetContentById(titleId), LanguageDB.GetContentById(contentId), LanguageDB.GetContentById(170),
+        UIManager.Instance.ShowInformation(LanguageDB.GetContentById(titleId), LanguageDB.GetContentById(contentId), LanguageDB.GetContentById(LanguageConstant.LABEL_COMMON_BTN_CONFIRM),
         delegate ()
         {
             isDone = true;

@@ -161,7 +161,7 @@ public class TacticsDialog : IWidget
         {
             TacticsManager.Instance.SetUpTacticsTile();
             HeroDB hero = null;
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < TacticsComponent.SLOT_COUNT; i++)
             {
                 var info = bArena ? GameWorld.Arena.GetHeroTacticsInfo(i) : GameWorld.Mission.GetHeroTacticsInfo(i);
                 if (info != null)
@@ -299,7 +299,7 @@ public class TacticsDialog : IWidget
                 if(GetCurTroopNum() >= heroSlotNum)
                 {
                     sqlitButton.gameObject.SetActive(false);
-                    UIManager.Instance.ShowHint(LanguageDB.GetContentById(811));
+                    UIManager.Instance.ShowHint(LanguageDB.GetContentById(LanguageConstant.TACTICS_NOT_SQLIT));
                     return;
                 }
                 sqlitButton.gameObject.SetActive(true);
@@ -406,8 +406,8 @@ public class TacticsDialog : IWidget
         }
         else
         {
-            UIManager.Instance.ShowTwoButtonInformation(LanguageDB.GetContentById(1248),LanguageDB.GetContentById(1247),LanguageDB.GetContentById(1249),
-                LanguageDB.GetContentById(1250),ConfirmTactics,Hidde);
+            UIManager.Instance.ShowTwoButtonInformation(LanguageDB.GetContentById(LanguageConstant.LABEL_TACTICS_SAVE_FORMATION_TITLE),LanguageDB.GetContentById(LanguageConstant.LABEL_TACTICS_SAVE_FORMATION_CONTENT),LanguageDB.GetContentById(LanguageConstant.LABEL_TACTICS_SAVE_FORMATION),
+                LanguageDB.GetContentById(LanguageConstant.LABEL_TACTICS_CANCEL_SAVE_FORMATION),ConfirmTactics,Hidde);
         }
     }
     // 布阵
@@ -417,7 +417,7 @@ public class TacticsDialog : IWidget
         if (heroDBID == UInt32.MaxValue)
         {
             // 设置主角的布阵信息
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < TacticsComponent.SLOT_COUNT; i++)
             {
                 // All five entries are cleared first, so heroes taken off the board do not keep
                 // their old positions.
@@ -459,7 +459,7 @@ public class TacticsDialog : IWidget
             {
                 GameWorld.Mission.SaveHeroTacticsInfo();
             }
-            UIManager.Instance.ShowHint(LanguageDB.GetContentById(810));
+            UIManager.Instance.ShowHint(LanguageDB.GetContentById(LanguageConstant.TACTICS_SUCCEED));
         }
         else
         {
@@ -517,16 +517,16 @@ public class TacticsDialog : IWidget
         {
             case TACTICS_SUCCEED:
                 Hidde();
-                UIManager.Instance.ShowHint(LanguageDB.GetContentById(810));
+                UIManager.Instance.ShowHint(LanguageDB.GetContentById(LanguageConstant.TACTICS_SUCCEED));
                 break;
             case TACTICS_HERO_NOEXIST:
-                UIManager.Instance.ShowInformation(LanguageDB.GetContentById(470), LanguageDB.GetContentById(471), LanguageDB.GetContentById(170), Hidde);
+                UIManager.Instance.ShowInformation(LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_TITLE), LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_HERO_NOEXIST), LanguageDB.GetContentById(LanguageConstant.LABEL_COMMON_BTN_CONFIRM), Hidde);
                 break;
             case TACTICS_SLOT_NOENOUGH:
-                UIManager.Instance.ShowInformation(LanguageDB.GetContentById(470), LanguageDB.GetContentById(472), LanguageDB.GetContentById(170), Hidde);
+                UIManager.Instance.ShowInformation(LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_TITLE), LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_SLOT_NOENOUGH), LanguageDB.GetContentById(LanguageConstant.LABEL_COMMON_BTN_CONFIRM), Hidde);
                 break;
             case TACTICS_FAILED:
-                UIManager.Instance.ShowInformation(LanguageDB.GetContentById(470), LanguageDB.GetContentById(473), LanguageDB.GetContentById(170), Hidde);
+                UIManager.Instance.ShowInformation(LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_TITLE), LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_FAILED), LanguageDB.GetContentById(LanguageConstant.LABEL_COMMON_BTN_CONFIRM), Hidde);
                 break;
             default:
                 break;

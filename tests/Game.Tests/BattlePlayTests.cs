@@ -54,7 +54,7 @@ namespace Game.Tests
             Action.DoAction();
             for (int i = 0; i < 500 && !Action.IsDone(); ++i)
             {
-                Time.deltaTime = 0.02f;
+                Time.deltaTime = UnityPlayer.FrameTime;
                 Time.time += Time.deltaTime;
                 foreach (CharacterActor Character in BattleManager.Teams.Values.SelectMany(T => T.Characters))
                 {

@@ -20,7 +20,7 @@ namespace Game.Tests
             EventDispatcher.RemoveEventListener(UtilityEvent.TimeSecond, CountSecond);
 
             Assert.Same(GameWorld.Instance, GameWorld.Instance.gameObject.GetComponent<GameWorld>());
-            Assert.Equal("Confirm", LanguageDB.GetContentById(170));
+            Assert.Equal("Confirm", LanguageDB.GetContentById(LanguageConstant.LABEL_COMMON_BTN_CONFIRM));
             Assert.Equal("Unlocks at level 5", LanguageDB.Format(LanguageTableID.LANGUAD_DFSDF, LanguageDB.GetContentById((int)LanguageTableID.LANGUAD_UNLOCK_LV), 5));
             Assert.Equal(5, FiredAt);
             Assert.Equal(3, Seconds);

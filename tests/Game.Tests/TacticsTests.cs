@@ -100,7 +100,7 @@ namespace Game.Tests
                 Server.Write(Frame, 0, Frame.Length);
                 Thread.Sleep(50);
                 player.Step();
-                Assert.Equal(Code == 1 ? LanguageDB.GetContentById(473) : LanguageDB.GetContentById(469 + Code), MessageBoxText());
+                Assert.Equal(Code == 1 ? LanguageDB.GetContentById(LanguageConstant.TACTICS_ERROR_FAILED) : LanguageDB.GetContentById(469 + Code), MessageBoxText());
                 Assert.Equal(Code != 1, dialog.gameObject.activeSelf);
             }
             Listener.Stop();
@@ -137,7 +137,7 @@ namespace Game.Tests
             Assert.Equal(new[] { 50, 50 }, new[] { TacticsManager.Instance.GetTile(new TileID(1, 1)).Num, TacticsManager.Instance.GetTile(new TileID(1, 3)).Num });
             Click("Btn_Close");
             Assert.True(dialog.gameObject.activeSelf);
-            Assert.Equal(LanguageDB.GetContentById(1247), MessageBoxText());
+            Assert.Equal(LanguageDB.GetContentById(LanguageConstant.LABEL_TACTICS_SAVE_FORMATION_CONTENT), MessageBoxText());
         }
     }
 }
