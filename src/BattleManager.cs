@@ -907,7 +907,7 @@ public class BattleManager : ISnapshotRecorder
         GameClient Client = ClientManager.Instance.GetClient(ClientID.Logic);
         if (Client != null)
         {
-            Client.SendPacket((NetPacketType)((ushort)NetPacketType.C2S_GetPacketId), new GM_UIntValue { value = lastSendPacketId });
+            Client.SendPacket(NetPacketType.C2S_GetPacketId, new GM_UIntValue { value = lastSendPacketId });
         }
     }
 
@@ -929,7 +929,7 @@ public class BattleManager : ISnapshotRecorder
         GameClient Client = ClientManager.Instance.GetClient(ClientID.Logic);
         if (Client != null)
         {
-            Client.SendPacket((NetPacketType)((ushort)NetPacketType.C2S_StartNextTurn), new GM_UIntValue { value = ActorID });
+            Client.SendPacket(NetPacketType.C2S_StartNextTurn, new GM_UIntValue { value = ActorID });
         }
     }
 
@@ -951,7 +951,7 @@ public class BattleManager : ISnapshotRecorder
         GameClient Client = ClientManager.Instance.GetClient(ClientID.Logic);
         if (Client != null)
         {
-            Client.SendPacket((NetPacketType)((ushort)NetPacketType.C2S_CastSkill), Param);
+            Client.SendPacket(NetPacketType.C2S_CastSkill, Param);
         }
 
         // 如果不是空技能，意味着添加了一个行为结果发送同步协议
@@ -982,7 +982,7 @@ public class BattleManager : ISnapshotRecorder
         GameClient Client = ClientManager.Instance.GetClient(ClientID.Logic);
         if (Client != null)
         {
-            Client.SendPacket((NetPacketType)((ushort)NetPacketType.C2S_GetPath), Param);
+            Client.SendPacket(NetPacketType.C2S_GetPath, Param);
         }
     }
 
@@ -1000,7 +1000,7 @@ public class BattleManager : ISnapshotRecorder
         GameClient Client = ClientManager.Instance.GetClient(ClientID.Logic);
         if (Client != null)
         {
-            Client.SendPacket((NetPacketType)((ushort)NetPacketType.C2S_CancelPath), new GM_UIntValue { value = ActorID });
+            Client.SendPacket(NetPacketType.C2S_CancelPath, new GM_UIntValue { value = ActorID });
         }
     }
 

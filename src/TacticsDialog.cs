@@ -442,11 +442,11 @@ public class TacticsDialog : IWidget
                 var hero = GameWorld.localPlayer.GetHeroInfoByDataId(tile.DataId);
                 if (bArena)
                 {
-                    GameWorld.Arena.SetHeroTacticsInfo(i, hero == null ? -1 : tile.DataId, new TileID(TacticsManager.Instance.Slots[i].X, TacticsManager.Instance.Slots[i].Z));
+                    GameWorld.Arena.SetHeroTacticsInfo(i, hero == null ? -1 : tile.DataId, TacticsManager.Instance.Slots[i]);
                 }
                 else
                 {
-                    GameWorld.Mission.SetHeroTacticsInfo(i, hero == null ? -1 : tile.DataId, new TileID(TacticsManager.Instance.Slots[i].X, TacticsManager.Instance.Slots[i].Z));
+                    GameWorld.Mission.SetHeroTacticsInfo(i, hero == null ? -1 : tile.DataId, TacticsManager.Instance.Slots[i]);
                 }
             }
             // The dialog hides before saving, and shows the same hint as a server success.
@@ -499,7 +499,7 @@ public class TacticsDialog : IWidget
             // With no logic client nothing is sent and the dialog stays open.
             if (client != null)
             {
-                client.SendPacket((NetPacketType)NetPacketType.C2S_SetupTactics, pkt);
+                client.SendPacket(NetPacketType.C2S_SetupTactics, pkt);
             }
         }
     }

@@ -27,10 +27,10 @@ namespace XLua.CSObjectWrap {
             Utils.BeginClassRegister(typeof(FxType), L, null, 5, 0, 0);
             // -4 is the stack slot of the class table, so each name becomes a field readable in
             // Lua as FxType.Particle.
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Particle", FxType.Particle);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Damage", FxType.Damage);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Tail", FxType.Tail);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Count", FxType.Count);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Particle", FxType.Particle);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Damage", FxType.Damage);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Tail", FxType.Tail);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Count", FxType.Count);
             // Scripts call __CastFrom to turn a plain number or string into an FxType.
             Utils.RegisterFunc(L, -4, "__CastFrom", __CastFrom);
             Utils.EndClassRegister(typeof(FxType), L, translator);
@@ -97,11 +97,11 @@ namespace XLua.CSObjectWrap {
             Utils.BeginObjectRegister(typeof(AttackType), L, translator, 0, 0, 0, 0, -1);
             Utils.EndObjectRegister(typeof(AttackType), L, translator, null, null, null, null, null);
             Utils.BeginClassRegister(typeof(AttackType), L, null, 6, 0, 0);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Near", AttackType.Near);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Remote", AttackType.Remote);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Front", AttackType.Front);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Though", AttackType.Though);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Count", AttackType.Count);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Near", AttackType.Near);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Remote", AttackType.Remote);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Front", AttackType.Front);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Though", AttackType.Though);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Count", AttackType.Count);
             Utils.RegisterFunc(L, -4, "__CastFrom", __CastFrom);
             Utils.EndClassRegister(typeof(AttackType), L, translator);
         }
@@ -156,9 +156,9 @@ namespace XLua.CSObjectWrap {
             Utils.BeginObjectRegister(typeof(MoveType), L, translator, 0, 0, 0, 0, -1);
             Utils.EndObjectRegister(typeof(MoveType), L, translator, null, null, null, null, null);
             Utils.BeginClassRegister(typeof(MoveType), L, null, 4, 0, 0);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Walk", MoveType.Walk);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Fly", MoveType.Fly);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Count", MoveType.Count);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Walk", MoveType.Walk);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Fly", MoveType.Fly);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Count", MoveType.Count);
             Utils.RegisterFunc(L, -4, "__CastFrom", __CastFrom);
             Utils.EndClassRegister(typeof(MoveType), L, translator);
         }
@@ -205,10 +205,10 @@ namespace XLua.CSObjectWrap {
             Utils.BeginObjectRegister(typeof(AffectType), L, translator, 0, 0, 0, 0, -1);
             Utils.EndObjectRegister(typeof(AffectType), L, translator, null, null, null, null, null);
             Utils.BeginClassRegister(typeof(AffectType), L, null, 5, 0, 0);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "None", AffectType.None);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Buff", AffectType.Buff);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "DeBuff", AffectType.DeBuff);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "count", AffectType.count);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "None", AffectType.None);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Buff", AffectType.Buff);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "DeBuff", AffectType.DeBuff);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "count", AffectType.count);
             Utils.RegisterFunc(L, -4, "__CastFrom", __CastFrom);
             Utils.EndClassRegister(typeof(AffectType), L, translator);
         }
@@ -261,10 +261,10 @@ namespace XLua.CSObjectWrap {
             Utils.BeginObjectRegister(typeof(BuffCastRateType), L, translator, 0, 0, 0, 0, -1);
             Utils.EndObjectRegister(typeof(BuffCastRateType), L, translator, null, null, null, null, null);
             Utils.BeginClassRegister(typeof(BuffCastRateType), L, null, 5, 0, 0);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Posion", BuffCastRateType.Posion);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "FireInjured", BuffCastRateType.FireInjured);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "Sleep", BuffCastRateType.Sleep);
-            Utils.RegisterObject(L, translator, ((int)(-4)), "count", BuffCastRateType.count);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Posion", BuffCastRateType.Posion);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "FireInjured", BuffCastRateType.FireInjured);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "Sleep", BuffCastRateType.Sleep);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "count", BuffCastRateType.count);
             Utils.RegisterFunc(L, -4, "__CastFrom", __CastFrom);
             Utils.EndClassRegister(typeof(BuffCastRateType), L, translator);
         }
