@@ -311,12 +311,12 @@ public class BattleManager : ISnapshotRecorder
         EvaluatorBase Evaluator = null;
 
         // 创建战斗结束评估器
-        string[] CharacterDefine = Rule.Split(':');
+        string[] RuleParts = Rule.Split(':');
         // A rule reads "kind:equation", and the equation part is optional, defaulting to an empty
         // string. An unrecognized kind returns null.
-        if (CharacterDefine.Length >= 1)
+        if (RuleParts.Length >= 1)
         {
-            switch (CharacterDefine[0])
+            switch (RuleParts[0])
             {
                 // 队长死亡的规则
                 case "leader":
@@ -337,7 +337,7 @@ public class BattleManager : ISnapshotRecorder
             if (Evaluator != null)
             {
                 Evaluator.SetTeam(T);
-                Evaluator.SetEquation(CharacterDefine.Length > 1 ? CharacterDefine[1] : string.Empty);
+                Evaluator.SetEquation(RuleParts.Length > 1 ? RuleParts[1] : string.Empty);
             }
         }
 

@@ -25,7 +25,7 @@ public class BuildingInfoWidget : IWidget
     /// <summary>
     /// Index of the countdown button, or -1 when no countdown is shown.
     /// </summary>
-    private int isShowCDTime = -1;
+    private int cdButtonIndex = -1;
     /// <summary>
     /// Index of the button greyed by the collection cooldown, or -1 when there is none.
     /// </summary>
@@ -161,7 +161,7 @@ public class BuildingInfoWidget : IWidget
             return;
         }
         // Only one countdown is tracked. A later countdown button replaces the earlier one.
-        isShowCDTime = eventButtonIndex;
+        cdButtonIndex = eventButtonIndex;
         cdTime = CDtime;
         iconSprites[eventButtonIndex].gameObject.SetActive(false);
         buttons[eventButtonIndex].gameObject.SetActive(true);
@@ -184,7 +184,7 @@ public class BuildingInfoWidget : IWidget
         // Resetting the index makes the next CreatButton reuse the first slot.
         eventButtonIndex = 0;
         cdTime = 0;
-        isShowCDTime = -1;
+        cdButtonIndex = -1;
         collectButtonIndex = -1;
         collectCDTime = 0;
         if (senderMap != null)
@@ -206,7 +206,7 @@ public class BuildingInfoWidget : IWidget
         }
         eventButtonIndex = 0;
         cdTime = 0;
-        isShowCDTime = -1;
+        cdButtonIndex = -1;
         collectButtonIndex = -1;
         collectCDTime = 0;
         base.Hidde();
@@ -229,10 +229,10 @@ public class BuildingInfoWidget : IWidget
     private void OnShowBoostCDTime() {
         // This handler runs every second. Returning here also skips the collect colour update
         // below, so that update runs only while a countdown button exists.
-        if (isShowCDTime < 0) {
+        if (cdButtonIndex < 0) {
             return;
         }
-        if (boostNum.Length < isShowCDTime+1) {
+        if (boostNum.Length < cdButtonIndex+1) {
             return;
         }
         // cdTime is an absolute second on the PandaTime clock. For example, with cdTime 1000 and
@@ -240,7 +240,7 @@ public class BuildingInfoWidget : IWidget
         // whole panel hides.
         if (cdTime >= PandaTime.Instance.GetSecond())
         {
-            boostNum[isShowCDTime].text = Utility.FormatTime(cdTime - PandaTime.Instance.GetSecond());
+            boostNum[cdButtonIndex].text = Utility.FormatTime(cdTime - PandaTime.Instance.GetSecond());
 
         }
         else

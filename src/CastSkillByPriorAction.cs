@@ -55,9 +55,9 @@ public class CastSkillByPriorAction : ActionBase
 
 		// This is the shooter's cache. The victim reacts if it is next to the shooter's target
 		// tile or next to the shooter.
-		BehaviorTreeStateCache victimCache = Shooter.GetActorComponent<AiComponent>().AiStateCache;
+		BehaviorTreeStateCache shooterCache = Shooter.GetActorComponent<AiComponent>().AiStateCache;
 
-		if (TileID.Distance(Victim.CurrentTile, victimCache.targetTileId) != 1 
+		if (TileID.Distance(Victim.CurrentTile, shooterCache.targetTileId) != 1 
 			&& TileID.Distance(Shooter.CurrentTile, Victim.CurrentTile) != 1)
 		{
 			return;
@@ -106,9 +106,9 @@ public class CastSkillByPriorAction : ActionBase
 			return;
 		}
 
-		BehaviorTreeStateCache victimCache = Shooter.GetActorComponent<AiComponent>().AiStateCache;
+		BehaviorTreeStateCache shooterCache = Shooter.GetActorComponent<AiComponent>().AiStateCache;
 
-		if (TileID.Distance(Victim.CurrentTile, victimCache.targetTileId) != 1 
+		if (TileID.Distance(Victim.CurrentTile, shooterCache.targetTileId) != 1 
 			&& TileID.Distance(Shooter.CurrentTile, Victim.CurrentTile) != 1)
 		{
 			return;

@@ -179,9 +179,9 @@ public class PlayerHeroInfo
     public bool CanLevelUp()
     {
         // The hero's level cap depends on the local player's level.
-        uint _md_Lv = HeroLvDB.GetMaxLvByStrongLv(GameWorld.localPlayer.Level);
+        uint maxLv = HeroLvDB.GetMaxLvByStrongLv(GameWorld.localPlayer.Level);
 
-        if (level >= _md_Lv)
+        if (level >= maxLv)
             return false;
 
         // Current exp plus usable inventory exp must reach this level's requirement; heroLVDB must

@@ -330,17 +330,17 @@ public class TacticsDialog : IWidget
     // 获得当前布阵兵团的数量
     private int GetCurTroopNum()
     {
-        int heroPosNum = 0;
+        int troopNum = 0;
         // Count - 1 leaves out the hero slot, so this counts only occupied troop slots.
         for (int i = 0; i < TacticsManager.Instance.Slots.Count - 1; i++)
         {
             // 该位置有模型存在，即有布阵单位存在，增值加1
             if (TacticsManager.Instance.GetTile(TacticsManager.Instance.Slots[i]).Model != null)
             {
-                heroPosNum++;
+                troopNum++;
             }
         }
-        return heroPosNum;
+        return troopNum;
     }
 
     // 显示劈分详情弹窗

@@ -22,7 +22,7 @@ namespace Panda.AI
             {
                 TileID tileId = TileID.Null;
                 int minSteps = int.MaxValue;
-                int minMoveRange = int.MaxValue;
+                int minAllyNeighbours = int.MaxValue;
 
                 for (int i = 0; i < 6; ++i)
                 {
@@ -41,13 +41,13 @@ namespace Panda.AI
                         continue;
                     }
 
-                    // moveRange counts living teammates next to the candidate tile. A candidate
-                    // with more than the lowest count seen is skipped. Otherwise it lowers that
-                    // count, and it is taken only if it is closer to the actor than every earlier
-                    // pick.
+                    // allyNeighbours counts living teammates next to the candidate tile. A
+                    // candidate with more than the lowest count seen is skipped. Otherwise it lowers
+                    // that count, and it is taken only if it is closer to the actor than every
+                    // earlier pick.
                     if (moveControl.HasPath(t.X, t.Z))
                     {
-                        int moveRange = 0;
+                        int allyNeighbours = 0;
                         for (int j = 0; j < 6; ++j)
                         {
                             tile = TileManager.Instance.GetTile(t.Neighbor(j));
@@ -63,15 +63,15 @@ namespace Panda.AI
                                 continue;
                             }
 
-                            moveRange++;
+                            allyNeighbours++;
                         }
 
-                        if (moveRange > minMoveRange)
+                        if (allyNeighbours > minAllyNeighbours)
                         {
                             continue;
                         }
 
-                        minMoveRange = moveRange;
+                        minAllyNeighbours = allyNeighbours;
                         int dist = TileID.Distance(actor.CurrentTile, t);
                         if (dist < minSteps)
                         {

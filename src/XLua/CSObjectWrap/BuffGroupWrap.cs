@@ -17,7 +17,6 @@ namespace XLua.CSObjectWrap
     public class BuffGroupWrap 
     {
         
-        static LuaCSFunction gra;
         
 		
 		public BuffGroupWrap()

@@ -610,9 +610,9 @@ namespace XLua.CSObjectWrap
                 
                     // Only the id is read. PlaySkill pushes nothing back, so unlike CastSkill the
                     // script gets no success flag.
-                    int ski = XLua.LuaDLL.Lua.xlua_tointeger(L, 2);
+                    int SkillID = XLua.LuaDLL.Lua.xlua_tointeger(L, 2);
                     
-                    gen_to_be_invoked.PlaySkill( ski );
+                    gen_to_be_invoked.PlaySkill( SkillID );
                     
                     
                     

@@ -5,7 +5,6 @@ namespace XLua.CSObjectWrap
 {
     public class XLuaLuaDLLUnityEngineObjectExtentionWrap
     {
-        private static LuaDLL.lua_CSFunction sti;
         // constructor
         public XLuaLuaDLLUnityEngineObjectExtentionWrap()
         {
